@@ -1,7 +1,5 @@
 using Microsoft.SmallBasic.Library;
 
-namespace SmallBasicApplication
-{
 	internal sealed partial class _SmallBasicProgram
 	{
 		// Method "barium"
@@ -145,4 +143,3 @@ namespace SmallBasicApplication
 		}
 	
 	}
-}
