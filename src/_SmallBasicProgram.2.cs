@@ -73,9 +73,9 @@ internal partial class _SmallBasicProgram {
         }
         global::Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = "#DAA520";
         global::Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle(400, 5, 30, 30);
-        global::Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = "#B22222";
-        global::Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle(400, 35, 30, 30);
         global::Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = "#008080";
+        global::Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle(400, 35, 30, 30);
+        global::Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = "#B22222";
         global::Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle(400, 65, 30, 30);
         global::Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = "#008000";
         global::Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle(400, 95, 30, 30);

@@ -9,7 +9,7 @@ internal sealed partial class _SmallBasicProgram
     // This runs before any drawing here. The title below sets no font size of its own, so it uses
     // whatever size is current when this call returns.
     elementinfocons();
-    Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)5d, (Microsoft.SmallBasic.Library.Primitive)3d, (Microsoft.SmallBasic.Library.Primitive)"Mercury  [Au]");
+    Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)5d, (Microsoft.SmallBasic.Library.Primitive)3d, (Microsoft.SmallBasic.Library.Primitive)"Mercury  [Hg]");
     // The configuration line is drawn at size 15, while the title above keeps the earlier size.
     Microsoft.SmallBasic.Library.GraphicsWindow.FontSize = (Microsoft.SmallBasic.Library.Primitive)15d;
     // This line and the exponent line below form one label. The spaces in both strings place each

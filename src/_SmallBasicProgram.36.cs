@@ -161,7 +161,7 @@ internal sealed partial class _SmallBasicProgram {
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(865, 260, "S");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(910, 260, "Cl");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(960, 260, "Ar");
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(115, 310, "k");
+        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(115, 310, "K");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(160, 310, "Ca");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(210, 310, "Sc");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(260, 310, "Ti");

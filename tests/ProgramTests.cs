@@ -49,7 +49,8 @@ public class ProgramTests
         {
             try
             {
-                var window = Run("xdotool", "search --sync --onlyvisible --name \"^Puzzle Periodic Table$\"").Split('\n')[0];
+                var window = Run("timeout", "60 xdotool search --sync --onlyvisible --name \"^Puzzle Periodic Table$\"").Split('\n')[0];
+                Assert.NotEqual("", window);
                 Thread.Sleep(2000);
                 var exit = $"mousemove --window {window} 1100 475 click 1";
                 // On the title screen a click on Exit only leaves that screen.
