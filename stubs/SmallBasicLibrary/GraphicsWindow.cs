@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Globalization;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -191,13 +190,11 @@ namespace Microsoft.SmallBasic.Library
         });
 
         /// <summary>Forgets the window's handler and drawings, as at the start of a program.</summary>
-        internal static void Reset() => OnWindow(() =>
+        internal static void Reset()
         {
+            Clear();
             mouseDown = null;
-            drawings.Clear();
-            Texts.Clear();
-            form.Invalidate();
-        });
+        }
 
         /// <summary>Waits until the window is closed; returns at once if none was made.</summary>
         internal static void WaitUntilClosed() => uiThread?.Join();
@@ -216,7 +213,7 @@ namespace Microsoft.SmallBasic.Library
         private static Font Font() =>
             new Font("Tahoma", fontSize, fontItalic ? FontStyle.Italic : FontStyle.Regular, GraphicsUnit.Pixel);
 
-        private static float Number(Primitive value) => float.Parse(value.ToString(), CultureInfo.InvariantCulture);
+        private static float Number(Primitive value) => (float)value.Number;
 
         private static int Pixels(Primitive value) => (int)System.Math.Round(Number(value));
 
@@ -239,7 +236,6 @@ namespace Microsoft.SmallBasic.Library
             uiThread = new Thread(() =>
             {
                 var window = new WindowForm { StartPosition = FormStartPosition.Manual, BackColor = Color.White };
-                window.CreateControl();
                 _ = window.Handle;
                 window.FormClosed += (sender, e) => Application.ExitThread();
                 form = window;

@@ -10,7 +10,7 @@ namespace Microsoft.SmallBasic.Library
     public static class Math
     {
         public static Primitive Floor(Primitive number) =>
-            System.Math.Floor(double.Parse(number.ToString(), System.Globalization.CultureInfo.InvariantCulture));
+            System.Math.Floor(number.Number);
     }
 
     /// <summary>The screen's size.</summary>

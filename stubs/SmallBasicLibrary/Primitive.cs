@@ -19,7 +19,7 @@ namespace Microsoft.SmallBasic.Library
         private bool TryNumber(out double number) =>
             double.TryParse(Text, NumberStyles.Float, CultureInfo.InvariantCulture, out number);
 
-        private double Number => TryNumber(out var number) ? number : 0;
+        internal double Number => TryNumber(out var number) ? number : 0;
 
         public static implicit operator Primitive(string value) => new Primitive(value);
 
