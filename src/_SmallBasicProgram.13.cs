@@ -60,7 +60,7 @@ internal sealed partial class _SmallBasicProgram
 		// Bounding to 170 px makes long names wrap instead of running past the panel. Starting at
 		// 628 instead of the 640 row gives the wrapped lines the same room as the other two-line
 		// cells.
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawBoundText((Microsoft.SmallBasic.Library.Primitive) 857, (Microsoft.SmallBasic.Library.Primitive) 628, (Microsoft.SmallBasic.Library.Primitive) 170, (Microsoft.SmallBasic.Library.Primitive) ((Microsoft.SmallBasic.Library.Primitive) "Antoine Jérôme Balard and Carl Jacob Löwig" + (Microsoft.SmallBasic.Library.Primitive) "(1825)"));
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawBoundText((Microsoft.SmallBasic.Library.Primitive) 857, (Microsoft.SmallBasic.Library.Primitive) 628, (Microsoft.SmallBasic.Library.Primitive) 170, (Microsoft.SmallBasic.Library.Primitive) ((Microsoft.SmallBasic.Library.Primitive) "Antoine Jérôme Balard and Carl Jacob Löwig"));
 		// The size goes back to 15 for the description paragraphs. The method returns with this
 		// size still in effect.
 		Microsoft.SmallBasic.Library.GraphicsWindow.FontSize = (Microsoft.SmallBasic.Library.Primitive) 15;

@@ -105,8 +105,7 @@ internal sealed partial class _SmallBasicProgram {
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(205, 45, "             5        2");
         Microsoft.SmallBasic.Library.GraphicsWindow.FontSize = 13;
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(687, 250, "Density near r.t.");
-        // This page labels the 490 row differently from the other two pages.
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(687, 490, "Van der Waals radius");
+        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(687, 490, "Atomic radius");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(857, 10, " 43");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(855, 40, "group 7,period 5,d-block");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(857, 70, "transition metal");
@@ -123,7 +122,7 @@ internal sealed partial class _SmallBasicProgram {
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(857, 400, "Pauling scale: 1.9");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawBoundText(857, 418, 170, "1st: 702 kJ/mol           2nd: 1470 kJ/mol");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(857, 460, " 147±7 pm");
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(857, 490, "empirical: 136");
+        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(857, 490, "empirical: 136 pm");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(857, 520, "\u200B\u200B\u200Bhexagonal close-packed");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(857, 550, "16200 m/s(at 20°C)");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(857, 580, "50.6 W/(m·K)");

@@ -22,7 +22,7 @@ internal sealed partial class _SmallBasicProgram
         // These two labels differ between elements, so each page draws them itself. Their y values
         // must match the value rows at 250 and 490.
         GraphicsWindow.DrawText ( 687 , 250 , "Density near r.t." ) ;
-        GraphicsWindow.DrawText ( 687 , 490 , "Van der Waals radius" ) ;
+        GraphicsWindow.DrawText ( 687 , 490 , "Atomic radius" ) ;
         // Value rows sit at x 857, spaced 30 px apart from y 10. Row n is at 10 + 30n, so row 8 is
         // at 250 for density.
         GraphicsWindow.DrawText ( 857 , 10 , " 44" ) ;

@@ -30,7 +30,7 @@ internal sealed partial class _SmallBasicProgram
     GraphicsWindow.DrawText(857, 10, " 47");
     GraphicsWindow.DrawText(855, 40, "group 11,period 5,d-block");
     GraphicsWindow.DrawText(857, 70, "transition metal");
-    GraphicsWindow.DrawText(857, 100, "170.8682");
+    GraphicsWindow.DrawText(857, 100, "107.8682");
     GraphicsWindow.DrawText(857, 130, "lustrous white metal");
     GraphicsWindow.DrawText(857, 160, "solid");
     GraphicsWindow.DrawText(857, 190, "1234.93 K");
@@ -104,8 +104,8 @@ internal sealed partial class _SmallBasicProgram
     GraphicsWindow.DrawBoundText(855, 628, 170, "Karl Samuel and Friedrich Stromeyer(1817)");
    
    GraphicsWindow.FontSize = 15;
-    GraphicsWindow.DrawBoundText(5, 85, 680, "       Silver is the metallic element with the atomic number 47. Its symbol is Ag, from the Latin argentum, derived from the Greek ὰργὀς (literally 'shiny' or white'), and ultimately from a Proto-Indo-European language root reconstructed as *h2erǵ-, 'grey' or 'shining'. A soft, white, lustrous transition metal, it exhibits the highest electrical conductivity, thermal conductivity, and reflectivity of any metal. The metal is found in the Earth's crust in the pure, free elemental form ('native silver'), as an alloy with gold and other metals, and in minerals such as argentite and chlorargyrite. Most silver is produced as a byproduct of copper, gold, lead, and zinc refining. Silver is more abundant than gold, but it is much less abundant as a native metal. Its purity is typically measured on a per mille basis; a 94%-pure alloy is described as '0.940 fine'.");
-    GraphicsWindow.DrawBoundText(5, 270, 680, "      As one of the seven metals of antiquity, silver has had an enduring role in most human cultures. Silver has long been valued as a precious metal. Silver metal is used in many premodern monetary systems in bullion coins, sometimes alongside gold. Silver is used in numerous applications other than currency, such as solar panels, water filtration, jewelry, ornaments, high-value tableware and utensils (hence the term silverware), and as an investment medium (coins and bullion). ");
+    GraphicsWindow.DrawBoundText(5, 85, 680, "       Cadmium is a chemical element with symbol Cd and atomic number 48. It is a soft, silvery-white metal that resembles the two other stable metals of group 12, zinc and mercury. Like zinc, it takes the oxidation state +2 in nearly all of its compounds, and like mercury, it melts at a lower temperature than the transition metals of groups 3 to 11. The Earth's crust holds on average between 0.1 and 0.5 parts per million of cadmium. It was found in 1817 by Friedrich Stromeyer and Karl Samuel Leberecht Hermann, both in Germany, as an impurity in zinc carbonate, and it is still obtained mostly as a byproduct of zinc refining.");
+    GraphicsWindow.DrawBoundText(5, 270, 680, "      Cadmium was long used to plate steel against corrosion and as a yellow, orange and red pigment. Most of it now goes into nickel-cadmium batteries, and it is also used in cadmium telluride solar panels and in the control rods of nuclear reactors, where it absorbs neutrons. Cadmium and its compounds are toxic, and their use is restricted in many countries.");
 	}
 
 	private static void indium()
@@ -113,7 +113,7 @@ internal sealed partial class _SmallBasicProgram
 		elementinfocons();
     GraphicsWindow.DrawText(5, 3, "Indium [In]");
     GraphicsWindow.FontSize = 15;
-    GraphicsWindow.DrawText(5, 47, "Electron configuration - [Kr] 4d   5s   5s");
+    GraphicsWindow.DrawText(5, 47, "Electron configuration - [Kr] 4d   5s   5p");
     GraphicsWindow.FontSize = 10;
     // Three exponents, one for each orbital in the main string; the spacing follows the same
     // alignment rule as above.

@@ -25,7 +25,7 @@ internal sealed partial class _SmallBasicProgram
 		// lands in a gap as a superscript. The leading and inner spaces do the horizontal
 		// placement, so editing the line above or changing either font size moves the counts out
 		// of their gaps.
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)205.0, (Microsoft.SmallBasic.Library.Primitive)45.0, (Microsoft.SmallBasic.Library.Primitive)"            10        4        2");
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)205.0, (Microsoft.SmallBasic.Library.Primitive)45.0, (Microsoft.SmallBasic.Library.Primitive)"            10        2        2");
 		// Size 13 holds for all the label and value text through the discovery row.
 		Microsoft.SmallBasic.Library.GraphicsWindow.FontSize = (Microsoft.SmallBasic.Library.Primitive)13.0;
 		// Only these two labels are drawn here. They share their y values with the density row
@@ -44,7 +44,7 @@ internal sealed partial class _SmallBasicProgram
 		Microsoft.SmallBasic.Library.GraphicsWindow.DrawBoundText((Microsoft.SmallBasic.Library.Primitive)857.0, (Microsoft.SmallBasic.Library.Primitive)118.0, (Microsoft.SmallBasic.Library.Primitive)170.0, (Microsoft.SmallBasic.Library.Primitive)"silvery-white (beta, β) or gray (alpha, α)");
 		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)857.0, (Microsoft.SmallBasic.Library.Primitive)160.0, (Microsoft.SmallBasic.Library.Primitive)"solid");
 		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)857.0, (Microsoft.SmallBasic.Library.Primitive)190.0, (Microsoft.SmallBasic.Library.Primitive)"505.08 K");
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)857.0, (Microsoft.SmallBasic.Library.Primitive)220.0, (Microsoft.SmallBasic.Library.Primitive)"449.47 K");
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)857.0, (Microsoft.SmallBasic.Library.Primitive)220.0, (Microsoft.SmallBasic.Library.Primitive)"2875 K");
 		// The same 12 px rule applies: the density row is 250, so the text starts at 238. The two
 		// allotrope values are sized so the wrap at 170 px splits them onto separate lines.
 		Microsoft.SmallBasic.Library.GraphicsWindow.DrawBoundText((Microsoft.SmallBasic.Library.Primitive)857.0, (Microsoft.SmallBasic.Library.Primitive)238.0, (Microsoft.SmallBasic.Library.Primitive)170.0, (Microsoft.SmallBasic.Library.Primitive)"white, β: 7.265 g/cm3 gray, α: 5.769 g/cm3");

@@ -90,7 +90,7 @@ internal sealed partial class _SmallBasicProgram
 		GraphicsWindow.DrawText(857, 280, "2.27 kJ/mol");
 		GraphicsWindow.DrawText(857, 310, "12.64 kJ/mol");
 		GraphicsWindow.DrawText(857, 340, "21.01 J/mol·K");
-		GraphicsWindow.DrawText(857, 370, "0, +1, +2, +6, +6, +8");
+		GraphicsWindow.DrawText(857, 370, "0, +1, +2, +4, +6, +8");
 		GraphicsWindow.DrawText(857, 400, "Pauling scale: 2.6");
 		GraphicsWindow.DrawBoundText(857, 418, 170, "1st: 1170.4 kJ/mol           2nd: 2046.4 kJ/mol");
 		GraphicsWindow.DrawText(857, 460, "140±9 pm");

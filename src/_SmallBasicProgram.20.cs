@@ -19,7 +19,7 @@ internal sealed partial class _SmallBasicProgram
 		// Electron counts drawn as superscripts: smaller font, two pixels higher, starting at x
 		// 205. The leading spaces line each number up with its gap above, so editing either string
 		// means realigning both.
-		GraphicsWindow.DrawText(205, 45, "            14       9        1");
+		GraphicsWindow.DrawText(205, 45, "            14       7        2");
 		GraphicsWindow.FontSize = 13;
 		// Only these two labels change between elements. Each sits at the same y as its value in
 		// the x 857 column.

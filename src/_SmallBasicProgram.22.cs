@@ -35,7 +35,7 @@ sealed partial class _SmallBasicProgram {
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(687)), ((Microsoft.SmallBasic.Library.Primitive)(250)), ((Microsoft.SmallBasic.Library.Primitive)("Density near r.t.")));
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(687)), ((Microsoft.SmallBasic.Library.Primitive)(490)), ((Microsoft.SmallBasic.Library.Primitive)("Van der Waals radius")));
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(857)), ((Microsoft.SmallBasic.Library.Primitive)(10)), ((Microsoft.SmallBasic.Library.Primitive)("83")));
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(855)), ((Microsoft.SmallBasic.Library.Primitive)(40)), ((Microsoft.SmallBasic.Library.Primitive)("group 15,period 6,d-block")));
+        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(855)), ((Microsoft.SmallBasic.Library.Primitive)(40)), ((Microsoft.SmallBasic.Library.Primitive)("group 15,period 6,p-block")));
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(857)), ((Microsoft.SmallBasic.Library.Primitive)(70)), ((Microsoft.SmallBasic.Library.Primitive)("post-transition metal")));
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(857)), ((Microsoft.SmallBasic.Library.Primitive)(100)), ((Microsoft.SmallBasic.Library.Primitive)("208.98")));
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(857)), ((Microsoft.SmallBasic.Library.Primitive)(130)), ((Microsoft.SmallBasic.Library.Primitive)("lustrous brownish silver")));
@@ -86,8 +86,9 @@ sealed partial class _SmallBasicProgram {
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(205)), ((Microsoft.SmallBasic.Library.Primitive)(45)), ((Microsoft.SmallBasic.Library.Primitive)("            14       10       2        4")));
         Microsoft.SmallBasic.Library.GraphicsWindow.FontSize = ((Microsoft.SmallBasic.Library.Primitive)(13));
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(687)), ((Microsoft.SmallBasic.Library.Primitive)(250)), ((Microsoft.SmallBasic.Library.Primitive)("Density near r.t.")));
+        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(687)), ((Microsoft.SmallBasic.Library.Primitive)(490)), ((Microsoft.SmallBasic.Library.Primitive)("Van der Waals radius")));
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(857)), ((Microsoft.SmallBasic.Library.Primitive)(10)), ((Microsoft.SmallBasic.Library.Primitive)("84")));
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(855)), ((Microsoft.SmallBasic.Library.Primitive)(40)), ((Microsoft.SmallBasic.Library.Primitive)("group 16,period 6,d-block")));
+        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(855)), ((Microsoft.SmallBasic.Library.Primitive)(40)), ((Microsoft.SmallBasic.Library.Primitive)("group 16,period 6,p-block")));
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(857)), ((Microsoft.SmallBasic.Library.Primitive)(70)), ((Microsoft.SmallBasic.Library.Primitive)("post-transition metal")));
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(857)), ((Microsoft.SmallBasic.Library.Primitive)(100)), ((Microsoft.SmallBasic.Library.Primitive)("209")));
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(857)), ((Microsoft.SmallBasic.Library.Primitive)(130)), ((Microsoft.SmallBasic.Library.Primitive)("silvey")));
@@ -140,7 +141,7 @@ sealed partial class _SmallBasicProgram {
         // 628.
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(800)), ((Microsoft.SmallBasic.Library.Primitive)(640)), ((Microsoft.SmallBasic.Library.Primitive)("(1940)")));
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(857)), ((Microsoft.SmallBasic.Library.Primitive)(10)), ((Microsoft.SmallBasic.Library.Primitive)("85")));
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(855)), ((Microsoft.SmallBasic.Library.Primitive)(40)), ((Microsoft.SmallBasic.Library.Primitive)("group 17,period 6,d-block")));
+        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(855)), ((Microsoft.SmallBasic.Library.Primitive)(40)), ((Microsoft.SmallBasic.Library.Primitive)("group 17,period 6,p-block")));
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(857)), ((Microsoft.SmallBasic.Library.Primitive)(70)), ((Microsoft.SmallBasic.Library.Primitive)("metalloid")));
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(857)), ((Microsoft.SmallBasic.Library.Primitive)(100)), ((Microsoft.SmallBasic.Library.Primitive)("210")));
         // The appearance text is too wide for one line, so it wraps in a box started 12 px above

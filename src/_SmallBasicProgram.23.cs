@@ -38,7 +38,7 @@ internal sealed partial class _SmallBasicProgram
         // With a 170-pixel wrap width, the run of spaces pushes "2nd:" onto a second line. That is
         // why this block starts at 418 and the next row skips to 460.
         GraphicsWindow.DrawBoundText(857, 418, 170, "1st: 579.9 kJ/mol            2nd: 1389.4 kJ/mol");
-        GraphicsWindow.DrawText(857, 460, "187 pm (estmated)");
+        GraphicsWindow.DrawText(857, 460, "157 pm (estimated)");
         GraphicsWindow.DrawBoundText(857, 478, 170, "empirical: 150 pm (estimated)");
         // The two leading U+200B characters are zero-width and draw nothing visible. The
         // crystal-structure text can wrap to two lines, so the next row starts at 550.

@@ -24,7 +24,7 @@ internal sealed partial class _SmallBasicProgram
     Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(687, 490, "Atomic radius");
     // Values go in a column at x 857, one row every 30 pixels from 10 down to 640.
     Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(857, 10, "116");
-    Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(855, 40, "group 16,period 7,d-block");
+    Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(855, 40, "group 16,period 7,p-block");
     // DrawBoundText wraps at 170 pixels. Wrapped values start about 12 to 18 pixels above their
     // row so the two lines straddle it, for example 430 - 12 = 418.
     Microsoft.SmallBasic.Library.GraphicsWindow.DrawBoundText(857, 58, 170, "unknown, but probably a post-transition metal");
@@ -48,7 +48,7 @@ internal sealed partial class _SmallBasicProgram
     Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(857, 550, "N/A");
     Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(857, 580, "N/A");
     Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(857, 610, "N/A");
-    Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(857, 640, "JINR and LLNL (2003)");
+    Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(857, 640, "JINR and LLNL (2000)");
     Microsoft.SmallBasic.Library.GraphicsWindow.FontSize = 15;
     // The 680-pixel wrap width keeps the text left of the labels at x 687. The next paragraph's y
     // is set by hand below this one's wrapped height, so lengthening this text can make the two
@@ -77,7 +77,7 @@ internal sealed partial class _SmallBasicProgram
     // whole column width.
     Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(800, 640, "(2010)");
     Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(857, 10, "117");
-    Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(855, 40, "group 17,period 7,d-block");
+    Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(855, 40, "group 17,period 7,p-block");
     Microsoft.SmallBasic.Library.GraphicsWindow.DrawBoundText(857, 58, 170, "unknown, but probably a post-transition metal");
     Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(857, 100, "294");
     Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(857, 130, "N/A");
@@ -121,7 +121,7 @@ internal sealed partial class _SmallBasicProgram
     Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(687, 250, "Density near r.t.");
     Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(687, 490, "Atomic radius");
     Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(857, 10, "118");
-    Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(855, 40, "group 18,period 7,d-block");
+    Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(855, 40, "group 18,period 7,p-block");
     Microsoft.SmallBasic.Library.GraphicsWindow.DrawBoundText(857, 58, 170, "unknown, but probably a noble gas");
     Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(857, 100, "294");
     Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(857, 130, "N/A");

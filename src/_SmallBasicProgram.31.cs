@@ -47,7 +47,7 @@ internal sealed partial class _SmallBasicProgram
 		GraphicsWindow.DrawText(857, 490, "N/A pm");
 		GraphicsWindow.DrawText(857, 520, "\u200B\u200B\u200Bface-centered cubic");
 		GraphicsWindow.DrawText(857, 550, " N/A");
-		GraphicsWindow.DrawText(857, 580, "7440-34-8 W/(m·K)");
+		GraphicsWindow.DrawText(857, 580, "12 W/(m·K)");
 		GraphicsWindow.DrawText(857, 610, "N/A");
 		GraphicsWindow.DrawBoundText(857, 628, 170, "Friedrich Oskar Giesel(1902)");
 		// Raise the size back to 15 for the paragraphs, since 13 is still active from the value

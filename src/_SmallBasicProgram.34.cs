@@ -39,7 +39,7 @@ internal sealed partial class _SmallBasicProgram
 		GraphicsWindow.DrawText((Primitive)857d, (Primitive)130d, (Primitive)"silvery");
 		GraphicsWindow.DrawText((Primitive)857d, (Primitive)160d, (Primitive)"solid");
 		GraphicsWindow.DrawText((Primitive)857d, (Primitive)190d, (Primitive)"1173 K");
-		GraphicsWindow.DrawText((Primitive)857d, (Primitive)220d, (Primitive)"1743 K (estimated");
+		GraphicsWindow.DrawText((Primitive)857d, (Primitive)220d, (Primitive)"1743 K (estimated)");
 		GraphicsWindow.DrawText((Primitive)857d, (Primitive)250d, (Primitive)"15.1 g/cm^3");
 		GraphicsWindow.DrawText((Primitive)857d, (Primitive)280d, (Primitive)"N/A");
 		GraphicsWindow.DrawText((Primitive)857d, (Primitive)310d, (Primitive)"N/A");

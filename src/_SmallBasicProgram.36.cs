@@ -179,7 +179,7 @@ internal sealed partial class _SmallBasicProgram {
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(860, 310, "Se");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(910, 310, "Br");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(960, 310, "Kr");
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(115, 360, "Rb");
+        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(110, 360, "Rb");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(160, 360, "Sr");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(215, 360, "Y");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(260, 360, "Zr");
@@ -197,7 +197,7 @@ internal sealed partial class _SmallBasicProgram {
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(860, 360, "Te");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(915, 360, "I");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(960, 360, "Xe");
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(115, 410, "Cs");
+        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(110, 410, "Cs");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(160, 410, "Ba");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(260, 410, "Hf");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(310, 410, "Ta");
@@ -208,7 +208,7 @@ internal sealed partial class _SmallBasicProgram {
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(560, 410, "Pt");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(610, 410, "Au");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(660, 410, "Hg");
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(710, 410, "Ti");
+        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(710, 410, "Tl");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(760, 410, "Pb");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(810, 410, "Bi");
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(860, 410, "Po");

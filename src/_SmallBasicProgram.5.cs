@@ -79,7 +79,7 @@ internal sealed partial class _SmallBasicProgram
         GraphicsWindow.FontSize = ((Primitive)10);
         // The run of spaces between "1" and "2" places the second exponent over "2s". The gap is
         // set by eye at size 10 against size 15 text, so edit both strings together.
-        GraphicsWindow.DrawText(((Primitive)205), ((Primitive)45), ((Primitive)"1      2"));
+        GraphicsWindow.DrawText(((Primitive)205), ((Primitive)45), ((Primitive)"2      1"));
         GraphicsWindow.FontSize = ((Primitive)13);
         GraphicsWindow.DrawText(((Primitive)687), ((Primitive)250), ((Primitive)"Density near r.t."));
         GraphicsWindow.DrawText(((Primitive)687), ((Primitive)490), ((Primitive)"Van der Waals radius"));

@@ -150,7 +150,7 @@ internal sealed partial class _SmallBasicProgram
 			Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)857, (Microsoft.SmallBasic.Library.Primitive)190, (Microsoft.SmallBasic.Library.Primitive)"933.47 K");
 			Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)857, (Microsoft.SmallBasic.Library.Primitive)220, (Microsoft.SmallBasic.Library.Primitive)"2743 K");
 			Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)857, (Microsoft.SmallBasic.Library.Primitive)250, (Microsoft.SmallBasic.Library.Primitive)"2.70 g/cm^3");
-			Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)857, (Microsoft.SmallBasic.Library.Primitive)280, (Microsoft.SmallBasic.Library.Primitive)"10.712.60 kJ/mol");
+			Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)857, (Microsoft.SmallBasic.Library.Primitive)280, (Microsoft.SmallBasic.Library.Primitive)"10.71 kJ/mol");
 			Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)857, (Microsoft.SmallBasic.Library.Primitive)310, (Microsoft.SmallBasic.Library.Primitive)"284 kJ/mol");
 			Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)857, (Microsoft.SmallBasic.Library.Primitive)340, (Microsoft.SmallBasic.Library.Primitive)"24.20 J/(mol·K)");
 			Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)857, (Microsoft.SmallBasic.Library.Primitive)370, (Microsoft.SmallBasic.Library.Primitive)"+3, +2, +1, −1, -2");

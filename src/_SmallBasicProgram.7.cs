@@ -132,10 +132,10 @@ elementinfocons();
  GraphicsWindow.DrawText(857,10," 16");
  GraphicsWindow.DrawText(855,40,"group 16,period 3,p-block");
  GraphicsWindow.DrawText(857,70,"polyatomic nonmetal");
- GraphicsWindow.DrawText(857,100,"32.02");
+ GraphicsWindow.DrawText(857,100,"32.06");
  GraphicsWindow.DrawText(857,130,"lemon yellow");
  GraphicsWindow.DrawText(857,160,"solid");
- GraphicsWindow.DrawText(857,190,"338.36 K");
+ GraphicsWindow.DrawText(857,190,"388.36 K");
  GraphicsWindow.DrawText(857,220,"717.8 K");
  // Three density values need two lines, so they go in a bound box at y=238.
  GraphicsWindow.DrawBoundText(857,238,170,"alpha: 2.07, beta: 1.96, gamma: 1.92(in g/cm^3)");

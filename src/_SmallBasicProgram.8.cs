@@ -107,12 +107,12 @@ internal sealed partial class _SmallBasicProgram
     {
         elementinfocons();
         GraphicsWindow.DrawText(5, 3, "Potassium [K](from Neo-Latin, kalium)");
-        // The exponent stays at x=205 on every page, so this label's size decides whether "4s"
-        // sits under it.
-        GraphicsWindow.FontSize = 19;
+        // The exponent stays at x=205 on every page, so this label's size and the exponent's
+        // leading spaces, the same as on the calcium page, decide whether it sits just after "4s".
+        GraphicsWindow.FontSize = 15;
         GraphicsWindow.DrawText(5, 47, "Electron configuration -[Ar] 4s");
         GraphicsWindow.FontSize = 10;
-        GraphicsWindow.DrawText(205, 45, "   1");
+        GraphicsWindow.DrawText(205, 45, "           1");
         GraphicsWindow.FontSize = 13;
         // This label differs from the other pages because the density is given in g/cm^3 near room
         // temperature, not in g/L at STP.

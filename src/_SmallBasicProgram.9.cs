@@ -133,7 +133,7 @@ sealed partial class _SmallBasicProgram
         Microsoft.SmallBasic.Library.GraphicsWindow.FontSize = ((Microsoft.SmallBasic.Library.Primitive)(15d));
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(5d)), ((Microsoft.SmallBasic.Library.Primitive)(47d)), ((Microsoft.SmallBasic.Library.Primitive)("Electron configuration -[Ar] 3d   4s")));
         Microsoft.SmallBasic.Library.GraphicsWindow.FontSize = ((Microsoft.SmallBasic.Library.Primitive)(10d));
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(205d)), ((Microsoft.SmallBasic.Library.Primitive)(45d)), ((Microsoft.SmallBasic.Library.Primitive)("           1        2")));
+        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(205d)), ((Microsoft.SmallBasic.Library.Primitive)(45d)), ((Microsoft.SmallBasic.Library.Primitive)("           2        2")));
         Microsoft.SmallBasic.Library.GraphicsWindow.FontSize = ((Microsoft.SmallBasic.Library.Primitive)(13d));
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(687d)), ((Microsoft.SmallBasic.Library.Primitive)(250d)), ((Microsoft.SmallBasic.Library.Primitive)("Density near r.t.")));
         // The label at row 490 is "Atomic radius" on this page, not "Van der Waals radius". It
@@ -148,7 +148,7 @@ sealed partial class _SmallBasicProgram
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(857d)), ((Microsoft.SmallBasic.Library.Primitive)(190d)), ((Microsoft.SmallBasic.Library.Primitive)("1941 K")));
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(857d)), ((Microsoft.SmallBasic.Library.Primitive)(220d)), ((Microsoft.SmallBasic.Library.Primitive)("3560 K")));
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(857d)), ((Microsoft.SmallBasic.Library.Primitive)(250d)), ((Microsoft.SmallBasic.Library.Primitive)("4.506 g/cm^3")));
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(857d)), ((Microsoft.SmallBasic.Library.Primitive)(280d)), ((Microsoft.SmallBasic.Library.Primitive)("4.11 kJ/mol")));
+        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(857d)), ((Microsoft.SmallBasic.Library.Primitive)(280d)), ((Microsoft.SmallBasic.Library.Primitive)("14.15 kJ/mol")));
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(857d)), ((Microsoft.SmallBasic.Library.Primitive)(310d)), ((Microsoft.SmallBasic.Library.Primitive)("425 kJ/mol")));
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(857d)), ((Microsoft.SmallBasic.Library.Primitive)(340d)), ((Microsoft.SmallBasic.Library.Primitive)("25.060 J/(mol·K)")));
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(((Microsoft.SmallBasic.Library.Primitive)(857d)), ((Microsoft.SmallBasic.Library.Primitive)(370d)), ((Microsoft.SmallBasic.Library.Primitive)("4, 3, 2, 1, -1, -2")));

@@ -38,7 +38,7 @@ internal sealed partial class _SmallBasicProgram {
         GraphicsWindow.DrawText(857, 250, "1.429 g/L");
         GraphicsWindow.DrawText(857, 280, "(O2) 0.444 kJ/mol");
         GraphicsWindow.DrawText(857, 310, "(O2) 6.82 kJ/mol");
-        GraphicsWindow.DrawText(857, 340, "(O2) 6.82 J/(mol·K)");
+        GraphicsWindow.DrawText(857, 340, "(O2) 29.378 J/(mol·K)");
         GraphicsWindow.DrawText(857, 370, "2, 1, −1, −2");
         GraphicsWindow.DrawText(857, 400, "Pauling scale: 3.44");
         // This uses the same two-line layout as the color row: it starts at y=418 and stays clear

@@ -130,7 +130,7 @@ internal sealed partial class _SmallBasicProgram
     static void coperniciumnium()
     {
         elementinfocons();
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(5), (Microsoft.SmallBasic.Library.Primitive)(3), (Microsoft.SmallBasic.Library.Primitive)("Coperniciumnium [Cn]"));
+        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(5), (Microsoft.SmallBasic.Library.Primitive)(3), (Microsoft.SmallBasic.Library.Primitive)("Copernicium [Cn]"));
         global::Microsoft.SmallBasic.Library.GraphicsWindow.FontSize = (global::Microsoft.SmallBasic.Library.Primitive)(15);
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(5), (Microsoft.SmallBasic.Library.Primitive)(47), (Microsoft.SmallBasic.Library.Primitive)("Electron configuration - [Rn] 5f   6d   7s"));
         global::Microsoft.SmallBasic.Library.GraphicsWindow.FontSize = (global::Microsoft.SmallBasic.Library.Primitive)(10);

@@ -81,6 +81,7 @@ public class ProgramTests
         var screen = Click(x, y);
 
         Assert.Contains(BlockTable, screen);
+        Assert.Contains("Tl", screen);
         Assert.DoesNotContain(TitleScreen, screen);
         Assert.DoesNotContain("Puzzle Periodic Table-Help", screen);
         Assert.DoesNotContain("Hydrogen [H]", screen);
@@ -121,6 +122,45 @@ public class ProgramTests
 
         Assert.Contains(title, screen);
         Assert.DoesNotContain(BlockTable, screen);
+    }
+
+    [Theory]
+    [InlineData(325, 425, "gray blue", "lanthanide")]
+    [InlineData(175, 375, "87.62", "35.45")]
+    [InlineData(425, 375, "empirical: 136 pm", "Van der Waals radius")]
+    [InlineData(675, 375, "Cadmium is a chemical element", "Silver is")]
+    [InlineData(775, 375, "10        2        2", "10        4        2")]
+    [InlineData(775, 375, "2875 K", "449.47 K")]
+    [InlineData(975, 375, "+2, +4, +6", "+6, +6")]
+    [InlineData(875, 425, "Van der Waals radius", "d-block")]
+    [InlineData(275, 475, "157 pm", "187 pm")]
+    [InlineData(875, 475, "period 7,p-block", "d-block")]
+    [InlineData(875, 475, "(2000)", "(2003)")]
+    [InlineData(925, 475, "period 7,p-block", "d-block")]
+    [InlineData(975, 475, "period 7,p-block", "d-block")]
+    [InlineData(275, 625, "12 W/(m·K)", "7440-34-8")]
+    [InlineData(125, 225, "2      1", "1      2")]
+    [InlineData(725, 275, "10.71 kJ/mol", "10.712.60")]
+    [InlineData(275, 325, "2        2", "1        2")]
+    [InlineData(275, 325, "14.15 kJ/mol", "4.11 kJ/mol")]
+    [InlineData(875, 225, "29.378 J/(mol·K)", "6.82 J/(mol·K)")]
+    [InlineData(625, 375, "107.8682", "170.8682")]
+    [InlineData(525, 425, "14       7        2", "14       9        1")]
+    [InlineData(725, 425, "Thallium [Tl]", "Thallium [Ti]")]
+    [InlineData(725, 425, "period 6,p-block", "d-block")]
+    [InlineData(775, 425, "period 6,p-block", "d-block")]
+    [InlineData(725, 375, "5s   5p", "5s   5s")]
+    [InlineData(875, 275, "388.36 K", "338.36 K")]
+    [InlineData(875, 275, "32.06", "32.02")]
+    public void AnElementPageShowsItsOwnFacts(double x, double y, string right, string wrong)
+    {
+        Start();
+        Click(600, 300);
+
+        var screen = Click(x, y);
+
+        Assert.Contains(screen, text => text.Contains(right));
+        Assert.DoesNotContain(screen, text => text.Contains(wrong));
     }
 
     [Fact]
