@@ -2,7 +2,6 @@ using Microsoft.SmallBasic.Library;
 
 	internal sealed partial class _SmallBasicProgram
 	{
-		// Method "barium"
 		private static void barium()
 		{
 			// Runs before any of this page is drawn. The title below uses whatever FontSize is
@@ -58,7 +57,6 @@ using Microsoft.SmallBasic.Library;
 			GraphicsWindow.DrawBoundText(5,180,680,"      The most common naturally occurring minerals of barium are barite (barium sulfate, BaSO4) and witherite (barium carbonate, BaCO3), both insoluble in water. The barium name originates from the alchemical derivative 'baryta', from Greek βαρύς (barys), meaning 'heavy'. Baric is the adjective form of barium. Barium was identified as a new element in 1774, but not reduced to a metal until 1808 with the advent of electrolysis.");
 		}
 	
-		// Method "hafnium"
 		private static void hafnium()
 		{
 			elementinfocons();
@@ -102,7 +100,6 @@ using Microsoft.SmallBasic.Library;
 			GraphicsWindow.DrawBoundText(5,270,680,"      Hafnium's large neutron capture cross-section makes it a good material for neutron absorption in control rods in nuclear power plants, but at the same time requires that it be removed from the neutron-transparent corrosion-resistant zirconium alloys used in nuclear reactors.");
 		}
 	
-		// Method "tantalum"
 		private static void tantalum()
 		{
 			elementinfocons();

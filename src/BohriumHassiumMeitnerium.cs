@@ -2,9 +2,6 @@ using Microsoft.SmallBasic.Library;
 
 internal sealed partial class _SmallBasicProgram
 {
-// ===========
-// == INFO ==
-// ===========
  private static void bohrium()
 	{
 		// Draws the bohrium screen. No FontSize is set before the title on the next line, so the

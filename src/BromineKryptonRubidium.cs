@@ -5,7 +5,7 @@ internal sealed partial class _SmallBasicProgram
 	/// text, with FontSize switched to 15 for the configuration line and description, 10 for the
 	/// superscripts, and 13 for the property panel.
 	/// </summary>
-	static void bromine() // Method
+	static void bromine()
 	{
 		// This is called before any drawing in this method, so all text below lands on top of
 		// whatever it draws.
@@ -77,7 +77,7 @@ internal sealed partial class _SmallBasicProgram
 	/// Draws the krypton page. It uses the same layout and call order as the bromine page, with
 	/// only the text and a few y positions changed.
 	/// </summary>
-	static void krypton() // Method
+	static void krypton()
 	{
 		elementinfocons();
 		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive) 5, (Microsoft.SmallBasic.Library.Primitive) 3, (Microsoft.SmallBasic.Library.Primitive) "Krypton [Kr]");
@@ -127,7 +127,7 @@ internal sealed partial class _SmallBasicProgram
 	/// <summary>
 	/// Draws the rubidium page. It uses the same layout and call order as the other pages.
 	/// </summary>
-	static void rubidium() // Method
+	static void rubidium()
 	{
 		elementinfocons();
 		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive) 5, (Microsoft.SmallBasic.Library.Primitive) 3, (Microsoft.SmallBasic.Library.Primitive) "Rubidium [Rb]");

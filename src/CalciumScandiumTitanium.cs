@@ -1,4 +1,3 @@
-using Microsoft.SmallBasic;
 using Microsoft.SmallBasic.Library;
 sealed partial class _SmallBasicProgram
 {

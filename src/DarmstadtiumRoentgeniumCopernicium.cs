@@ -1,5 +1,3 @@
-#pragma warning disable
-
 using Microsoft.SmallBasic.Library;
 
 internal sealed partial class _SmallBasicProgram
@@ -127,7 +125,7 @@ internal sealed partial class _SmallBasicProgram
     /// enough for single-line DrawText at the row's own y (70 and 370). The other pages use the
     /// lifted, wrapped position for those rows instead.
     /// </summary>
-    static void coperniciumnium()
+    static void copernicium()
     {
         elementinfocons();
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(5), (Microsoft.SmallBasic.Library.Primitive)(3), (Microsoft.SmallBasic.Library.Primitive)("Copernicium [Cn]"));

@@ -1,5 +1,4 @@
 using Microsoft.SmallBasic.Library;
-using Microsoft.SmallBasic;
 
 sealed partial class _SmallBasicProgram
 {
@@ -36,8 +35,8 @@ sealed partial class _SmallBasicProgram
         GraphicsWindow.DrawText(687, 370, "Oxidation states");
         GraphicsWindow.DrawText(687, 400, "Electronegativity");
         GraphicsWindow.DrawText(687, 430, "Ionization energies");
-        GraphicsWindow.DrawText(687, 460, "Covalent radius"); ;
-        GraphicsWindow.DrawText(687, 520, "Crystal structure"); ;
+        GraphicsWindow.DrawText(687, 460, "Covalent radius");
+        GraphicsWindow.DrawText(687, 520, "Crystal structure");
         GraphicsWindow.DrawText(687, 550, "Speed of sound");
         GraphicsWindow.DrawText(687, 580, "Thermal conductivity");
         GraphicsWindow.DrawText(687, 610, "Magnetic ordering");

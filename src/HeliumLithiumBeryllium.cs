@@ -1,5 +1,4 @@
 using Microsoft.SmallBasic.Library;
-using STP = Microsoft.SmallBasic.Library.Primitive;
 
 internal sealed partial class _SmallBasicProgram
 {

@@ -1,4 +1,3 @@
-using System;
 using Microsoft.SmallBasic.Library;
 
 sealed partial class _SmallBasicProgram

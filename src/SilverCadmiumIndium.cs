@@ -1,4 +1,3 @@
-using System.Linq;
 using Microsoft.SmallBasic.Library;
 
 internal sealed partial class _SmallBasicProgram

@@ -87,7 +87,7 @@ internal sealed partial class _SmallBasicProgram
 	/// Draws the antimony page on the same grid and with the same font sequence as the tin page.
 	/// Only the strings and a few row styles differ.
 	/// </summary>
-	private static void antimoey()
+	private static void antimony()
 	{
 		elementinfocons();
 		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)5.0, (Microsoft.SmallBasic.Library.Primitive)3.0, (Microsoft.SmallBasic.Library.Primitive)"Antimony [Sb] (from Latin stibium)");

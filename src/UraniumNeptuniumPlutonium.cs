@@ -1,5 +1,4 @@
 using Microsoft.SmallBasic.Library;
-using Microsoft.SmallBasic.Library.Internal;
 
  
 

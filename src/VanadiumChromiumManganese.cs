@@ -1,8 +1,5 @@
 using Microsoft.SmallBasic.Library;
 
-#pragma warning disable 0109
-#pragma warning disable 1591
-
 internal sealed partial class _SmallBasicProgram
 {
     /// <summary>

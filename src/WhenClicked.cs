@@ -1,4 +1,3 @@
-using System;
 using Microsoft.SmallBasic.Library;
 
 /// <summary> 
@@ -230,7 +229,7 @@ internal sealed partial class _SmallBasicProgram
 				tin();
 			}
 			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)15)) {
-				antimoey();
+				antimony();
 			}
 			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)16)) {
 				tellurium();
@@ -329,7 +328,7 @@ internal sealed partial class _SmallBasicProgram
 				roentgenium();
 			}
 			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)12)) {
-				coperniciumnium();
+				copernicium();
 			}
 			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)13)) {
 				nihonium();
