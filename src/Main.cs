@@ -66,33 +66,33 @@ internal sealed partial class _SmallBasicProgram
 		// Kept hidden while the title screen is set up and drawn, so it only appears once complete
 		// at Show.
 		GraphicsWindow.Hide();
-		GraphicsWindow.Title = (Primitive)"Puzzle Periodic Table";
+		GraphicsWindow.Title = "Puzzle Periodic Table";
 		// Resizing is blocked because every position below assumes the fixed 1200 x 660 area.
-		GraphicsWindow.CanResize = (Primitive)"False";
+		GraphicsWindow.CanResize = "False";
 		dw = Desktop.Width;
 		dh = Desktop.Height;
-		GraphicsWindow.Width = (Primitive)1200.0;
-		GraphicsWindow.Height = (Primitive)660.0;
+		GraphicsWindow.Width = 1200;
+		GraphicsWindow.Height = 660;
 		// Centres the window horizontally. For example, a 1920-wide desktop gives (1920 - 1200) /
 		// 2 = 360. A desktop narrower than 1200 gives a negative Left.
-		GraphicsWindow.Left = (dw - (Primitive)1200.0) / (Primitive)2.0;
-		GraphicsWindow.Top = (Primitive)0.0;
-		GraphicsWindow.PenColor = (Primitive)"#000000";
-		gotoelement = (Primitive)"False";
-		startscreen = (Primitive)"True";
+		GraphicsWindow.Left = (dw - 1200) / 2;
+		GraphicsWindow.Top = 0;
+		GraphicsWindow.PenColor = "#000000";
+		gotoelement = "False";
+		startscreen = "True";
 		scean = "BlockScean";
 		programpath = Program.Directory;
 		// Loaded from the program's own directory, so the image is found whatever the working
 		// directory is.
 		ssback = ImageList.LoadImage(programpath + "/SsBack.png");
-		GraphicsWindow.BackgroundColor = (Primitive)"#94FFFF";
+		GraphicsWindow.BackgroundColor = "#94FFFF";
 		// Stretched to exactly the window size, whatever the image's own dimensions.
 		GraphicsWindow.DrawResizedImage(ssback, 0.0, 0.0, 1200.0, 660.0);
-		GraphicsWindow.BrushColor = (Primitive)"#293173";
+		GraphicsWindow.BrushColor = "#293173";
 		GraphicsWindow.FontSize = 75.0;
-		GraphicsWindow.DrawText((Primitive)180.0, (Primitive)470.0, (Primitive)"Puzzle Periodic Table");
+		GraphicsWindow.DrawText(180, 470, "Puzzle Periodic Table");
 		GraphicsWindow.FontSize = 20.0;
-		GraphicsWindow.DrawText((Primitive)460.0, (Primitive)570.0, (Primitive)"Click anywhere to continue");
+		GraphicsWindow.DrawText(460, 570, "Click anywhere to continue");
 		GraphicsWindow.Show();
 		// Attached only after drawing and Show, so no click is handled before the title screen is
 		// visible.

@@ -13,437 +13,437 @@ internal sealed partial class _SmallBasicProgram
 	/// </summary>
 	private static void whenclicked()
 {
-	mousex = Microsoft.SmallBasic.Library.GraphicsWindow.MouseX;
-	mousey = Microsoft.SmallBasic.Library.GraphicsWindow.MouseY;
+	mousex = GraphicsWindow.MouseX;
+	mousey = GraphicsWindow.MouseY;
 	// The chart is laid out on a 50-pixel grid, and the first tile column starts at x = 100. For
 	// example, x = 75 gives Floor(1.5 - 1) = 0, which is no group, and x = 120 gives Floor(2.4 -
 	// 1) = 1. Clicks left of x = 50 give a negative group, which matches no tile.
-	group = Microsoft.SmallBasic.Library.Math.Floor(((Microsoft.SmallBasic.Library.Primitive)(mousex / (Microsoft.SmallBasic.Library.Primitive)50)) - (Microsoft.SmallBasic.Library.Primitive)1);
+	group = Math.Floor(mousex / 50 - 1);
 	// The first tile row starts at y = 150. For example, y = 160 gives Floor(3.2 - 2) = 1, so
 	// period 1 covers y = 150 to 199. Rows 9 and 10 further down hold the two separated f-block
 	// rows, and row 8 is an empty gap that no branch matches.
-	period = Microsoft.SmallBasic.Library.Math.Floor(((Microsoft.SmallBasic.Library.Primitive)(mousey / (Microsoft.SmallBasic.Library.Primitive)50)) - (Microsoft.SmallBasic.Library.Primitive)2);
+	period = Math.Floor(mousey / 50 - 2);
 	// The first click on the start screen only leaves it. Resetting the coordinates to 0 makes
 	// both the menu test and the tile lookup below miss, so that click cannot also open a menu
 	// entry or an element page.
-	if (Primitive.ConvertToBoolean(startscreen == (Microsoft.SmallBasic.Library.Primitive)"True")) {
-		mousex = (Microsoft.SmallBasic.Library.Primitive)0;
-		mousey = (Microsoft.SmallBasic.Library.Primitive)0;
-		period = (Microsoft.SmallBasic.Library.Primitive)0;
-		group = (Microsoft.SmallBasic.Library.Primitive)0;
+	if (startscreen == "True") {
+		mousex = 0;
+		mousey = 0;
+		period = 0;
+		group = 0;
 		blockscean();
 		// The flag is cleared only after blockscean returns. Every later click then skips this
 		// branch.
-		startscreen = (Microsoft.SmallBasic.Library.Primitive)"False";
+		startscreen = "False";
 	}
 	// The menu column is tested before the tile lookup. Its x range maps to group 20 or higher
 	// (1025 gives Floor(20.5 - 1) = 19.5, floored to 19 or more), and no tile branch accepts that,
 	// so a menu click cannot also select an element.
-	if (Primitive.ConvertToBoolean(Primitive.op_And(mousex >= (Microsoft.SmallBasic.Library.Primitive)1025, mousex <= (Microsoft.SmallBasic.Library.Primitive)1200))) {
+	if (mousex >= 1025 && mousex <= 1200) {
 		// The buttons are 50 pixels tall with 5-pixel gaps between them: 175-225, 230-280,
 		// 285-335, 340-390, 395-445 and 450-500. A click in a gap, for example y = 227, or above
 		// 175 or below 500, does nothing. Moving a button means changing its band here as well as
 		// where it is drawn.
-		if (Primitive.ConvertToBoolean(Primitive.op_And(mousey >= (Microsoft.SmallBasic.Library.Primitive)175, mousey <= (Microsoft.SmallBasic.Library.Primitive)225))) {
+		if (mousey >= 175 && mousey <= 225) {
 			blockscean();
 		}
-		else if (Primitive.ConvertToBoolean(Primitive.op_And(mousey >= (Microsoft.SmallBasic.Library.Primitive)230, mousey <= (Microsoft.SmallBasic.Library.Primitive)280))) {
+		else if (mousey >= 230 && mousey <= 280) {
 			subcategoryscean();
 		}
-		else if (Primitive.ConvertToBoolean(Primitive.op_And(mousey >= (Microsoft.SmallBasic.Library.Primitive)285, mousey <= (Microsoft.SmallBasic.Library.Primitive)335))) {
+		else if (mousey >= 285 && mousey <= 335) {
 			groupscean();
 		}
-		else if (Primitive.ConvertToBoolean(Primitive.op_And(mousey >= (Microsoft.SmallBasic.Library.Primitive)340, mousey <= (Microsoft.SmallBasic.Library.Primitive)390))) {
+		else if (mousey >= 340 && mousey <= 390) {
 			help();
 		}
-		else if (Primitive.ConvertToBoolean(Primitive.op_And(mousey >= (Microsoft.SmallBasic.Library.Primitive)395, mousey <= (Microsoft.SmallBasic.Library.Primitive)445))) {
+		else if (mousey >= 395 && mousey <= 445) {
 			about();
 		}
-		else if (Primitive.ConvertToBoolean(Primitive.op_And(mousey >= (Microsoft.SmallBasic.Library.Primitive)450, mousey <= (Microsoft.SmallBasic.Library.Primitive)500))) {
+		else if (mousey >= 450 && mousey <= 500) {
 			// Ends the whole program straight away, so nothing after this call runs.
-			Microsoft.SmallBasic.Library.Program.End();
+			Program.End();
 		}
 	}
 	// Tile clicks are handled only while gotoelement is the text "True". Small Basic keeps flags
 	// as the strings "True" and "False", so any other spelling counts as off.
-	if (Primitive.ConvertToBoolean(gotoelement == (Microsoft.SmallBasic.Library.Primitive)"True")) {
+	if (gotoelement == "True") {
 		// Each period checks only the group numbers that hold a tile in that row. A click in an
 		// empty cell, such as period 1 with group 5, matches no branch and does nothing.
-		if (Primitive.ConvertToBoolean(period == (Microsoft.SmallBasic.Library.Primitive)1)) {
-			if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)1)) {
+		if (period == 1) {
+			if (group == 1) {
 				hydrogen();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)18)) {
+			else if (group == 18) {
 				helium();
 			}
 		}
-		if (Primitive.ConvertToBoolean(period == (Microsoft.SmallBasic.Library.Primitive)2)) {
-			if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)1)) {
+		if (period == 2) {
+			if (group == 1) {
 				lithium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)2)) {
+			else if (group == 2) {
 				beryllium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)13)) {
+			else if (group == 13) {
 				boron();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)14)) {
+			else if (group == 14) {
 				carbon();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)15)) {
+			else if (group == 15) {
 				nitrogen();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)16)) {
+			else if (group == 16) {
 				oxygen();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)17)) {
+			else if (group == 17) {
 				fluorine();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)18)) {
+			else if (group == 18) {
 				neon();
 			}
 		}
-		else if (Primitive.ConvertToBoolean(period == (Microsoft.SmallBasic.Library.Primitive)3)) {
-			if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)1)) {
+		else if (period == 3) {
+			if (group == 1) {
 				sodium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)2)) {
+			else if (group == 2) {
 				magnesium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)13)) {
+			else if (group == 13) {
 				aluminium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)14)) {
+			else if (group == 14) {
 				silicon();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)15)) {
+			else if (group == 15) {
 				phosphorus();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)16)) {
+			else if (group == 16) {
 				sulfur();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)17)) {
+			else if (group == 17) {
 				chlorine();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)18)) {
+			else if (group == 18) {
 				argon();
 			}
 		}
-		else if (Primitive.ConvertToBoolean(period == (Microsoft.SmallBasic.Library.Primitive)4)) {
-			if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)1)) {
+		else if (period == 4) {
+			if (group == 1) {
 				potassium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)2)) {
+			else if (group == 2) {
 				calcium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)3)) {
+			else if (group == 3) {
 				scandium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)4)) {
+			else if (group == 4) {
 				titanium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)5)) {
+			else if (group == 5) {
 				vanadium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)6)) {
+			else if (group == 6) {
 				chromium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)7)) {
+			else if (group == 7) {
 				manganese();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)8)) {
+			else if (group == 8) {
 				iron();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)9)) {
+			else if (group == 9) {
 				cobalt();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)10)) {
+			else if (group == 10) {
 				nickel();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)11)) {
+			else if (group == 11) {
 				copper();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)12)) {
+			else if (group == 12) {
 				zinc();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)13)) {
+			else if (group == 13) {
 				gallium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)14)) {
+			else if (group == 14) {
 				germanium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)15)) {
+			else if (group == 15) {
 				arsenic();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)16)) {
+			else if (group == 16) {
 				selenium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)17)) {
+			else if (group == 17) {
 				bromine();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)18)) {
+			else if (group == 18) {
 				krypton();
 			}
 		}
-		else if (Primitive.ConvertToBoolean(period == (Microsoft.SmallBasic.Library.Primitive)5)) {
-			if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)1)) {
+		else if (period == 5) {
+			if (group == 1) {
 				rubidium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)2)) {
+			else if (group == 2) {
 				strontium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)3)) {
+			else if (group == 3) {
 				yttrium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)4)) {
+			else if (group == 4) {
 				zirconium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)5)) {
+			else if (group == 5) {
 				niobium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)6)) {
+			else if (group == 6) {
 				molybdenum();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)7)) {
+			else if (group == 7) {
 				technetium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)8)) {
+			else if (group == 8) {
 				ruthenium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)9)) {
+			else if (group == 9) {
 				rhodium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)10)) {
+			else if (group == 10) {
 				palladium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)11)) {
+			else if (group == 11) {
 				silver();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)12)) {
+			else if (group == 12) {
 				cadmium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)13)) {
+			else if (group == 13) {
 				indium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)14)) {
+			else if (group == 14) {
 				tin();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)15)) {
+			else if (group == 15) {
 				antimony();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)16)) {
+			else if (group == 16) {
 				tellurium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)17)) {
+			else if (group == 17) {
 				iodine();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)18)) {
+			else if (group == 18) {
 				xenon();
 			}
 		}
-		else if (Primitive.ConvertToBoolean(period == (Microsoft.SmallBasic.Library.Primitive)6)) {
+		else if (period == 6) {
 			// Group 3 has no branch in periods 6 and 7. Its cells are left empty because the
 			// elements that would go there are placed in rows 9 and 10.
-			if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)1)) {
+			if (group == 1) {
 				caesium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)2)) {
+			else if (group == 2) {
 				barium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)4)) {
+			else if (group == 4) {
 				hafnium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)5)) {
+			else if (group == 5) {
 				tantalum();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)6)) {
+			else if (group == 6) {
 				tungsten();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)7)) {
+			else if (group == 7) {
 				rhenium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)8)) {
+			else if (group == 8) {
 				osmium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)9)) {
+			else if (group == 9) {
 				iridium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)10)) {
+			else if (group == 10) {
 				platinum();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)11)) {
+			else if (group == 11) {
 				gold();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)12)) {
+			else if (group == 12) {
 				mercury();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)13)) {
+			else if (group == 13) {
 				thallium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)14)) {
+			else if (group == 14) {
 				lead();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)15)) {
+			else if (group == 15) {
 				bismuth();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)16)) {
+			else if (group == 16) {
 				polonium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)17)) {
+			else if (group == 17) {
 				astatine();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)18)) {
+			else if (group == 18) {
 				radon();
 			}
 		}
-		else if (Primitive.ConvertToBoolean(period == (Microsoft.SmallBasic.Library.Primitive)7)) {
-			if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)1)) {
+		else if (period == 7) {
+			if (group == 1) {
 				francium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)2)) {
+			else if (group == 2) {
 				radium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)4)) {
+			else if (group == 4) {
 				rutherfordium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)5)) {
+			else if (group == 5) {
 				dubnium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)6)) {
+			else if (group == 6) {
 				seaborgium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)7)) {
+			else if (group == 7) {
 				bohrium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)8)) {
+			else if (group == 8) {
 				hassium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)9)) {
+			else if (group == 9) {
 				meitnerium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)10)) {
+			else if (group == 10) {
 				darmstadtium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)11)) {
+			else if (group == 11) {
 				roentgenium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)12)) {
+			else if (group == 12) {
 				copernicium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)13)) {
+			else if (group == 13) {
 				nihonium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)14)) {
+			else if (group == 14) {
 				flerovium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)15)) {
+			else if (group == 15) {
 				moscovium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)16)) {
+			else if (group == 16) {
 				livermorium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)17)) {
+			else if (group == 17) {
 				tennessine();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)18)) {
+			else if (group == 18) {
 				oganesson();
 			}
 		}
-		else if (Primitive.ConvertToBoolean(period == (Microsoft.SmallBasic.Library.Primitive)9)) {
+		else if (period == 9) {
 			// Row 9 starts at group slot 4 and holds 15 elements in slots 4 to 18. For example, a
 			// click at (260, 560) gives group 4 and period 9, which opens lanthanum.
-			if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)4)) {
+			if (group == 4) {
 				lanthanum();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)5)) {
+			else if (group == 5) {
 				cerium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)6)) {
+			else if (group == 6) {
 				praseodymium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)7)) {
+			else if (group == 7) {
 				neodymium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)8)) {
+			else if (group == 8) {
 				promethium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)9)) {
+			else if (group == 9) {
 				samarium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)10)) {
+			else if (group == 10) {
 				europium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)11)) {
+			else if (group == 11) {
 				gadolinium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)12)) {
+			else if (group == 12) {
 				terbium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)13)) {
+			else if (group == 13) {
 				dysprosium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)14)) {
+			else if (group == 14) {
 				holmium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)15)) {
+			else if (group == 15) {
 				erbium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)16)) {
+			else if (group == 16) {
 				thulium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)17)) {
+			else if (group == 17) {
 				ytterbium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)18)) {
+			else if (group == 18) {
 				lutetium();
 			}
 		}
-		else if (Primitive.ConvertToBoolean(period == (Microsoft.SmallBasic.Library.Primitive)10)) {
+		else if (period == 10) {
 			// Row 10 uses the same slots 4 to 18 as row 9, one tile row lower. For example, a
 			// click at (260, 620) gives group 4 and period 10, which opens actinium.
-			if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)4)) {
+			if (group == 4) {
 				actinium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)5)) {
+			else if (group == 5) {
 				thorium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)6)) {
+			else if (group == 6) {
 				protactinium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)7)) {
+			else if (group == 7) {
 				uranium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)8)) {
+			else if (group == 8) {
 				neptunium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)9)) {
+			else if (group == 9) {
 				plutonium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)10)) {
+			else if (group == 10) {
 				americium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)11)) {
+			else if (group == 11) {
 				curium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)12)) {
+			else if (group == 12) {
 				berkelium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)13)) {
+			else if (group == 13) {
 				californium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)14)) {
+			else if (group == 14) {
 				einsteinium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)15)) {
+			else if (group == 15) {
 				fermium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)16)) {
+			else if (group == 16) {
 				mendelevium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)17)) {
+			else if (group == 17) {
 				nobelium();
 			}
-			else if (Primitive.ConvertToBoolean(group == (Microsoft.SmallBasic.Library.Primitive)18)) {
+			else if (group == 18) {
 				lawrencium();
 			}
 		}
