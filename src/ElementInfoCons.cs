@@ -9,9 +9,9 @@ sealed partial class _SmallBasicProgram
         menu();
         GraphicsWindow.DrawLine(0, 75, 685, 75);
 
-        for (a = 1; Primitive.ConvertToBoolean(a <= 2); a += 1)
+        for (a = 1; a <= 2; a += 1)
         {
-            for (b = 0; Primitive.ConvertToBoolean(b <= 21); b += 1)
+            for (b = 0; b <= 21; b += 1)
             {
                 // a = 1 gives x = 685, where the divider line ends, and a = 2 gives x = 855. Rows
                 // b = 0 to 21 are 30 high, so the grid spans y 0 to 660.

@@ -17,7 +17,7 @@ sealed partial class _SmallBasicProgram
     
     GraphicsWindow.BrushColor = "#84FFFF";
     b = 1;
-    while (Primitive.ConvertToBoolean(b <= 6))
+    while (b <= 6)
     {
       // Button b starts at y = 55*b + 120, so b=1 gives 175 and b=6 gives 450. Each button is 50
       // high, which leaves 5-pixel gaps.

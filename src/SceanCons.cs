@@ -12,7 +12,7 @@ internal sealed partial class _SmallBasicProgram {
         // This is the period index column. Boxes are 30 wide at x 70 to 100, each 50 tall and
         // aligned with its period row. For example, c = 3 gives a box from y 250 to 300 labelled
         // 3.
-        for (c = 1; Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(c <= 7); c += 1) {
+        for (c = 1; c <= 7; c += 1) {
             // Grey is set again on every pass because the previous pass ended with black for its
             // label. Without it, every box after the first would fill black.
             Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = "#C0C0C0";
@@ -34,7 +34,7 @@ internal sealed partial class _SmallBasicProgram {
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle(150, 165, 50, 35);
         // Headers for groups 3 to 12 sit above period 4, where those groups first appear. r1 runs
         // 1 to 10, giving x = 50*r1 + 150 (200 to 650) and the label r1 + 2 (3 to 12).
-        for (r1 = 1; Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(r1 <= 10); r1 += 1) {
+        for (r1 = 1; r1 <= 10; r1 += 1) {
             Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle(50 * r1 + 150, 265, 50, 35);
             Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle(50 * r1 + 150, 265, 50, 35);
             // Black is only for the label. The brush goes back to grey so the next box fills grey,
@@ -45,7 +45,7 @@ internal sealed partial class _SmallBasicProgram {
         }
         // Headers for groups 13 to 17 sit above period 2. r2 = 1 gives x 700 and label 13, and r2
         // = 5 gives x 900 and label 17.
-        for (r2 = 1; Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(r2 <= 5); r2 += 1) {
+        for (r2 = 1; r2 <= 5; r2 += 1) {
             Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle(50 * r2 + 650, 165, 50, 35);
             Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle(50 * r2 + 650, 165, 50, 35);
             Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = "#000000";
@@ -106,17 +106,17 @@ internal sealed partial class _SmallBasicProgram {
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(151, 251, "12");
         // Periods 2 and 3, groups 13 to 18. an1 = 1 gives x 701 with 5 in period 2 and 13 in
         // period 3. an1 = 6 gives x 951 with 10 and 18.
-        for (an1 = 1; Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(an1 <= 6); an1 += 1) {
+        for (an1 = 1; an1 <= 6; an1 += 1) {
             Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(an1 * 50 + 651, 201, an1 + 4);
             Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(an1 * 50 + 651, 251, an1 + 12);
         }
         // Periods 4 and 5 fill all 18 groups. x = an2*50 + 51 runs 101 to 951, with numbers 19 to
         // 36 at y 301 and 37 to 54 at y 351.
-        for (an2 = 1; Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(an2 <= 18); an2 += 1) {
+        for (an2 = 1; an2 <= 18; an2 += 1) {
             Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(an2 * 50 + 51, 301, an2 + 18);
             Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(an2 * 50 + 51, 351, an2 + 36);
         }
-        for (an3 = 1; Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(an3 <= 3); an3 += 1) {
+        for (an3 = 1; an3 <= 3; an3 += 1) {
             Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(101, 401, 55);
             Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(151, 401, 56);
             Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(101, 451, 87);
@@ -128,14 +128,14 @@ internal sealed partial class _SmallBasicProgram {
         }
         // Periods 6 and 7 resume at group 4 (x 251 to 951). an4 = 1 gives 72 and 104, and an4 = 15
         // gives 86 and 118.
-        for (an4 = 1; Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(an4 <= 15); an4 += 1) {
+        for (an4 = 1; an4 <= 15; an4 += 1) {
             Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(an4 * 50 + 201, 401, an4 + 71);
             Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(an4 * 50 + 201, 451, an4 + 103);
         }
         // The two separate rows start at the group 4 column, x 251, with 15 cells each. an5 = 1
         // gives 57 and 89, and an5 = 15 gives 71 and 103, matching the ranges written in the group
         // 3 cell of periods 6 and 7.
-        for (an5 = 1; Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(an5 <= 15); an5 += 1) {
+        for (an5 = 1; an5 <= 15; an5 += 1) {
             Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(an5 * 50 + 201, 551, an5 + 56);
             Microsoft.SmallBasic.Library.GraphicsWindow.DrawText(an5 * 50 + 201, 601, an5 + 88);
         }

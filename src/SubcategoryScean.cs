@@ -1,3 +1,5 @@
+using Microsoft.SmallBasic.Library;
+
 internal sealed partial class _SmallBasicProgram {
     /// <summary>
     /// Draws the subcategory screen: it wipes the window, redraws the menu, paints the table as
@@ -7,244 +9,244 @@ internal sealed partial class _SmallBasicProgram {
     /// blocks is part of the coloring.
     /// </summary>
     private static void subcategoryscean() {
-        scean = (Microsoft.SmallBasic.Library.Primitive)"SubcategoryScean";
+        scean = "SubcategoryScean";
         // Clear comes before menu, so the menu is drawn on an empty window. Cells drawn after it
         // cover it wherever they overlap.
         Microsoft.SmallBasic.Library.GraphicsWindow.Clear();
         menu();
-        Microsoft.SmallBasic.Library.GraphicsWindow.FontSize = (Microsoft.SmallBasic.Library.Primitive)20d;
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#DAA520";
+        GraphicsWindow.FontSize = 20;
+        GraphicsWindow.BrushColor = "#DAA520";
         // The grid maps column x = 100 + 50·(group−1), giving 100 for group 1 and 950 for group
         // 18, and row y = 100 + 50·period, giving 150 for period 1 and 450 for period 7. This
         // single period-1 cell in the first column takes #DAA520, the color the legend labels
         // "Diatomic nonmetal". It sits outside the loop below because that loop starts at period
         // 2.
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)100d, (Microsoft.SmallBasic.Library.Primitive)150d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
+        GraphicsWindow.FillRectangle(100, 150, 50, 50);
         // PenColor is never set in this method, so outlines use whatever pen color was in effect
         // before it ran.
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)100d, (Microsoft.SmallBasic.Library.Primitive)150d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
+        GraphicsWindow.DrawRectangle(100, 150, 50, 50);
         // sr runs 1..6, giving y = 200..450 (periods 2–7). Column x=100 gets the alkali metal
         // color and x=150 the alkaline earth color. The brush is set twice per pass because the
         // two colors alternate.
-        sr = (Microsoft.SmallBasic.Library.Primitive)1d;
-        while (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((sr <= (Microsoft.SmallBasic.Library.Primitive)6d))) {
-            Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#CD5C5C";
-            Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)100d, (Microsoft.SmallBasic.Library.Primitive)50d * sr + (Microsoft.SmallBasic.Library.Primitive)150d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)100d, (Microsoft.SmallBasic.Library.Primitive)50d * sr + (Microsoft.SmallBasic.Library.Primitive)150d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#BDB76B";
-            Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)150d, (Microsoft.SmallBasic.Library.Primitive)50d * sr + (Microsoft.SmallBasic.Library.Primitive)150d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)150d, (Microsoft.SmallBasic.Library.Primitive)50d * sr + (Microsoft.SmallBasic.Library.Primitive)150d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            sr += (Microsoft.SmallBasic.Library.Primitive)1d;
+        sr = 1;
+        while (sr <= 6) {
+            GraphicsWindow.BrushColor = "#CD5C5C";
+            GraphicsWindow.FillRectangle(100, 50 * sr + 150, 50, 50);
+            GraphicsWindow.DrawRectangle(100, 50 * sr + 150, 50, 50);
+            GraphicsWindow.BrushColor = "#BDB76B";
+            GraphicsWindow.FillRectangle(150, 50 * sr + 150, 50, 50);
+            GraphicsWindow.DrawRectangle(150, 50 * sr + 150, 50, 50);
+            sr += 1;
         }
         // dc runs 1..10 (x = 200..650) and dr runs 1..2 (y = 300 and 350), which gives 20 cells in
         // the color the legend labels "Transition metal".
-        dc = (Microsoft.SmallBasic.Library.Primitive)1d;
-        while (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((dc <= (Microsoft.SmallBasic.Library.Primitive)10d))) {
-            dr = (Microsoft.SmallBasic.Library.Primitive)1d;
-            while (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((dr <= (Microsoft.SmallBasic.Library.Primitive)2d))) {
-                Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#B22222";
-                Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)50d * dc + (Microsoft.SmallBasic.Library.Primitive)150d, (Microsoft.SmallBasic.Library.Primitive)50d * dr + (Microsoft.SmallBasic.Library.Primitive)250d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-                Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)50d * dc + (Microsoft.SmallBasic.Library.Primitive)150d, (Microsoft.SmallBasic.Library.Primitive)50d * dr + (Microsoft.SmallBasic.Library.Primitive)250d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-                dr += (Microsoft.SmallBasic.Library.Primitive)1d;
+        dc = 1;
+        while (dc <= 10) {
+            dr = 1;
+            while (dr <= 2) {
+                GraphicsWindow.BrushColor = "#B22222";
+                GraphicsWindow.FillRectangle(50 * dc + 150, 50 * dr + 250, 50, 50);
+                GraphicsWindow.DrawRectangle(50 * dc + 150, 50 * dr + 250, 50, 50);
+                dr += 1;
             }
-            dc += (Microsoft.SmallBasic.Library.Primitive)1d;
+            dc += 1;
         }
         // No color is set here, so this loop relies on the brush still being #B22222 from the loop
         // above. It covers x = 250..650 at y = 400. The x=200 spot in that row is filled green
         // further down.
-        d2 = (Microsoft.SmallBasic.Library.Primitive)1d;
-        while (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((d2 <= (Microsoft.SmallBasic.Library.Primitive)9d))) {
-            Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)50d * d2 + (Microsoft.SmallBasic.Library.Primitive)200d, (Microsoft.SmallBasic.Library.Primitive)400d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)50d * d2 + (Microsoft.SmallBasic.Library.Primitive)200d, (Microsoft.SmallBasic.Library.Primitive)400d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            d2 += (Microsoft.SmallBasic.Library.Primitive)1d;
+        d2 = 1;
+        while (d2 <= 9) {
+            GraphicsWindow.FillRectangle(50 * d2 + 200, 400, 50, 50);
+            GraphicsWindow.DrawRectangle(50 * d2 + 200, 400, 50, 50);
+            d2 += 1;
         }
         // This loop also uses the #B22222 brush and covers x = 250..450 at y = 450. The spots from
         // x=500 to 600 are filled gray further down, and x=650 is drawn on its own just after.
-        d3 = (Microsoft.SmallBasic.Library.Primitive)1d;
-        while (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((d3 <= (Microsoft.SmallBasic.Library.Primitive)5d))) {
-            Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)50d * d3 + (Microsoft.SmallBasic.Library.Primitive)200d, (Microsoft.SmallBasic.Library.Primitive)450d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)50d * d3 + (Microsoft.SmallBasic.Library.Primitive)200d, (Microsoft.SmallBasic.Library.Primitive)450d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            d3 += (Microsoft.SmallBasic.Library.Primitive)1d;
+        d3 = 1;
+        while (d3 <= 5) {
+            GraphicsWindow.FillRectangle(50 * d3 + 200, 450, 50, 50);
+            GraphicsWindow.DrawRectangle(50 * d3 + 200, 450, 50, 50);
+            d3 += 1;
         }
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)650d, (Microsoft.SmallBasic.Library.Primitive)450d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)650d, (Microsoft.SmallBasic.Library.Primitive)450d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-        nf = (Microsoft.SmallBasic.Library.Primitive)1d;
-        while (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((nf <= (Microsoft.SmallBasic.Library.Primitive)3d))) {
-            Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)50d * nf + (Microsoft.SmallBasic.Library.Primitive)650d, (Microsoft.SmallBasic.Library.Primitive)200d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)50d * nf + (Microsoft.SmallBasic.Library.Primitive)650d, (Microsoft.SmallBasic.Library.Primitive)200d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            nf += (Microsoft.SmallBasic.Library.Primitive)1d;
+        GraphicsWindow.FillRectangle(650, 450, 50, 50);
+        GraphicsWindow.DrawRectangle(650, 450, 50, 50);
+        nf = 1;
+        while (nf <= 3) {
+            GraphicsWindow.FillRectangle(50 * nf + 650, 200, 50, 50);
+            GraphicsWindow.DrawRectangle(50 * nf + 650, 200, 50, 50);
+            nf += 1;
         }
         // This is the last column (x=950). p1 runs 1..6, giving y = 150..400 (periods 1–6). The
         // period-7 cell at (950,450) is drawn gray further down.
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#90EE90";
-        p1 = (Microsoft.SmallBasic.Library.Primitive)1d;
-        while (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((p1 <= (Microsoft.SmallBasic.Library.Primitive)6d))) {
-            Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)950d, p1 * (Microsoft.SmallBasic.Library.Primitive)50d + (Microsoft.SmallBasic.Library.Primitive)100d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)950d, p1 * (Microsoft.SmallBasic.Library.Primitive)50d + (Microsoft.SmallBasic.Library.Primitive)100d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            p1 += (Microsoft.SmallBasic.Library.Primitive)1d;
+        GraphicsWindow.BrushColor = "#90EE90";
+        p1 = 1;
+        while (p1 <= 6) {
+            GraphicsWindow.FillRectangle(950, p1 * 50 + 100, 50, 50);
+            GraphicsWindow.DrawRectangle(950, p1 * 50 + 100, 50, 50);
+            p1 += 1;
         }
         // Each pass draws two post-transition cells. One goes down the column x=700 at y = 400,
         // 350, 300, 250. The other goes along the row y=400 at x = 700, 750, 800, 850. Position
         // (700,400) is filled by both calls in the first pass, with the same color.
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#D2691E";
-        p2 = (Microsoft.SmallBasic.Library.Primitive)1d;
-        while (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((p2 <= (Microsoft.SmallBasic.Library.Primitive)4d))) {
-            Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)700d, (Microsoft.SmallBasic.Library.Primitive)450d - p2 * (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)700d, (Microsoft.SmallBasic.Library.Primitive)450d - p2 * (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle(p2 * (Microsoft.SmallBasic.Library.Primitive)50d + (Microsoft.SmallBasic.Library.Primitive)650d, (Microsoft.SmallBasic.Library.Primitive)400d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle(p2 * (Microsoft.SmallBasic.Library.Primitive)50d + (Microsoft.SmallBasic.Library.Primitive)650d, (Microsoft.SmallBasic.Library.Primitive)400d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            p2 += (Microsoft.SmallBasic.Library.Primitive)1d;
+        GraphicsWindow.BrushColor = "#D2691E";
+        p2 = 1;
+        while (p2 <= 4) {
+            GraphicsWindow.FillRectangle(700, 450 - p2 * 50, 50, 50);
+            GraphicsWindow.DrawRectangle(700, 450 - p2 * 50, 50, 50);
+            GraphicsWindow.FillRectangle(p2 * 50 + 650, 400, 50, 50);
+            GraphicsWindow.DrawRectangle(p2 * 50 + 650, 400, 50, 50);
+            p2 += 1;
         }
         // These two extra post-transition cells fall outside the two lines drawn by the loop
         // above, so they still use its #D2691E brush.
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)750d, (Microsoft.SmallBasic.Library.Primitive)350d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)750d, (Microsoft.SmallBasic.Library.Primitive)350d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)750d, (Microsoft.SmallBasic.Library.Primitive)450d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)750d, (Microsoft.SmallBasic.Library.Primitive)450d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
+        GraphicsWindow.FillRectangle(750, 350, 50, 50);
+        GraphicsWindow.DrawRectangle(750, 350, 50, 50);
+        GraphicsWindow.FillRectangle(750, 450, 50, 50);
+        GraphicsWindow.DrawRectangle(750, 450, 50, 50);
         // Both coordinates grow by 50 per step, so the cells form a diagonal: (700,200),
         // (750,250), (800,300), (850,350), (900,400).
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#FFDAB9";
-        p3 = (Microsoft.SmallBasic.Library.Primitive)1d;
-        while (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((p3 <= (Microsoft.SmallBasic.Library.Primitive)5d))) {
-            Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle(p3 * (Microsoft.SmallBasic.Library.Primitive)50d + (Microsoft.SmallBasic.Library.Primitive)650d, (Microsoft.SmallBasic.Library.Primitive)50d * p3 + (Microsoft.SmallBasic.Library.Primitive)150d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle(p3 * (Microsoft.SmallBasic.Library.Primitive)50d + (Microsoft.SmallBasic.Library.Primitive)650d, (Microsoft.SmallBasic.Library.Primitive)50d * p3 + (Microsoft.SmallBasic.Library.Primitive)150d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            p3 += (Microsoft.SmallBasic.Library.Primitive)1d;
+        GraphicsWindow.BrushColor = "#FFDAB9";
+        p3 = 1;
+        while (p3 <= 5) {
+            GraphicsWindow.FillRectangle(p3 * 50 + 650, 50 * p3 + 150, 50, 50);
+            GraphicsWindow.DrawRectangle(p3 * 50 + 650, 50 * p3 + 150, 50, 50);
+            p3 += 1;
         }
         // These two metalloid cells sit just beside the diagonal, at (750,300) and (800,350),
         // using the brush left from the loop.
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)750d, (Microsoft.SmallBasic.Library.Primitive)300d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)750d, (Microsoft.SmallBasic.Library.Primitive)300d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)800d, (Microsoft.SmallBasic.Library.Primitive)350d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)800d, (Microsoft.SmallBasic.Library.Primitive)350d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
+        GraphicsWindow.FillRectangle(750, 300, 50, 50);
+        GraphicsWindow.DrawRectangle(750, 300, 50, 50);
+        GraphicsWindow.FillRectangle(800, 350, 50, 50);
+        GraphicsWindow.DrawRectangle(800, 350, 50, 50);
         // Two colors alternate inside this loop, so the brush is set before each group. #DAA520
         // fills the row (800..900, 200) and the column (900, 250..350). #008080 fills the diagonal
         // (750,200), (800,250), (850,300).
-        p4 = (Microsoft.SmallBasic.Library.Primitive)1d;
-        while (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((p4 <= (Microsoft.SmallBasic.Library.Primitive)3d))) {
-            Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#DAA520";
-            Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)50d * p4 + (Microsoft.SmallBasic.Library.Primitive)750d, (Microsoft.SmallBasic.Library.Primitive)200d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)50d * p4 + (Microsoft.SmallBasic.Library.Primitive)750d, (Microsoft.SmallBasic.Library.Primitive)200d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)900d, (Microsoft.SmallBasic.Library.Primitive)50d * p4 + (Microsoft.SmallBasic.Library.Primitive)200d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)900d, (Microsoft.SmallBasic.Library.Primitive)50d * p4 + (Microsoft.SmallBasic.Library.Primitive)200d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#008080";
-            Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)50d * p4 + (Microsoft.SmallBasic.Library.Primitive)700d, (Microsoft.SmallBasic.Library.Primitive)50d * p4 + (Microsoft.SmallBasic.Library.Primitive)150d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)50d * p4 + (Microsoft.SmallBasic.Library.Primitive)700d, (Microsoft.SmallBasic.Library.Primitive)50d * p4 + (Microsoft.SmallBasic.Library.Primitive)150d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            p4 += (Microsoft.SmallBasic.Library.Primitive)1d;
+        p4 = 1;
+        while (p4 <= 3) {
+            GraphicsWindow.BrushColor = "#DAA520";
+            GraphicsWindow.FillRectangle(50 * p4 + 750, 200, 50, 50);
+            GraphicsWindow.DrawRectangle(50 * p4 + 750, 200, 50, 50);
+            GraphicsWindow.FillRectangle(900, 50 * p4 + 200, 50, 50);
+            GraphicsWindow.DrawRectangle(900, 50 * p4 + 200, 50, 50);
+            GraphicsWindow.BrushColor = "#008080";
+            GraphicsWindow.FillRectangle(50 * p4 + 700, 50 * p4 + 150, 50, 50);
+            GraphicsWindow.DrawRectangle(50 * p4 + 700, 50 * p4 + 150, 50, 50);
+            p4 += 1;
         }
         // The loop's last brush change was to #008080, so this cell at (850,250) is teal.
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)850d, (Microsoft.SmallBasic.Library.Primitive)250d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)850d, (Microsoft.SmallBasic.Library.Primitive)250d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
+        GraphicsWindow.FillRectangle(850, 250, 50, 50);
+        GraphicsWindow.DrawRectangle(850, 250, 50, 50);
         // This green cell at (200,400) takes the period-6 spot in the x=200 column, left open by
         // the transition-metal row that starts at x=250.
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#008000";
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)200d, (Microsoft.SmallBasic.Library.Primitive)400d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)200d, (Microsoft.SmallBasic.Library.Primitive)400d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
+        GraphicsWindow.BrushColor = "#008000";
+        GraphicsWindow.FillRectangle(200, 400, 50, 50);
+        GraphicsWindow.DrawRectangle(200, 400, 50, 50);
         // fr runs 1..15, giving x = 250..950. That is two separate rows below the table, green at
         // y=550 and #87CEEB at y=600, with an empty row at y=500 between them and the main grid.
         // The brush is reset for each cell because the two colors alternate.
-        fr = (Microsoft.SmallBasic.Library.Primitive)1d;
-        while (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((fr <= (Microsoft.SmallBasic.Library.Primitive)15d))) {
-            Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#008000";
-            Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)50d * fr + (Microsoft.SmallBasic.Library.Primitive)200d, (Microsoft.SmallBasic.Library.Primitive)550d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)50d * fr + (Microsoft.SmallBasic.Library.Primitive)200d, (Microsoft.SmallBasic.Library.Primitive)550d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#87CEEB";
-            Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)50d * fr + (Microsoft.SmallBasic.Library.Primitive)200d, (Microsoft.SmallBasic.Library.Primitive)600d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)50d * fr + (Microsoft.SmallBasic.Library.Primitive)200d, (Microsoft.SmallBasic.Library.Primitive)600d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            fr += (Microsoft.SmallBasic.Library.Primitive)1d;
+        fr = 1;
+        while (fr <= 15) {
+            GraphicsWindow.BrushColor = "#008000";
+            GraphicsWindow.FillRectangle(50 * fr + 200, 550, 50, 50);
+            GraphicsWindow.DrawRectangle(50 * fr + 200, 550, 50, 50);
+            GraphicsWindow.BrushColor = "#87CEEB";
+            GraphicsWindow.FillRectangle(50 * fr + 200, 600, 50, 50);
+            GraphicsWindow.DrawRectangle(50 * fr + 200, 600, 50, 50);
+            fr += 1;
         }
         // This cell uses the #87CEEB brush left by the last pass above and takes the period-7 spot
         // at (200,450), under the green cell at (200,400).
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)200d, (Microsoft.SmallBasic.Library.Primitive)450d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)200d, (Microsoft.SmallBasic.Library.Primitive)450d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
+        GraphicsWindow.FillRectangle(200, 450, 50, 50);
+        GraphicsWindow.DrawRectangle(200, 450, 50, 50);
         // Each pass fills two gray cells in row y=450. The first sits at x = 800, 850, 900. The
         // second sits at x = 500, 550, 600, the gap left between the transition metals at 450 and
         // 650.
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#696969";
-        u = (Microsoft.SmallBasic.Library.Primitive)1d;
-        while (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((u <= (Microsoft.SmallBasic.Library.Primitive)3d))) {
-            Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)50d * u + (Microsoft.SmallBasic.Library.Primitive)750d, (Microsoft.SmallBasic.Library.Primitive)450d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)50d * u + (Microsoft.SmallBasic.Library.Primitive)750d, (Microsoft.SmallBasic.Library.Primitive)450d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)50d * u + (Microsoft.SmallBasic.Library.Primitive)450d, (Microsoft.SmallBasic.Library.Primitive)450d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)50d * u + (Microsoft.SmallBasic.Library.Primitive)450d, (Microsoft.SmallBasic.Library.Primitive)450d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-            u += (Microsoft.SmallBasic.Library.Primitive)1d;
+        GraphicsWindow.BrushColor = "#696969";
+        u = 1;
+        while (u <= 3) {
+            GraphicsWindow.FillRectangle(50 * u + 750, 450, 50, 50);
+            GraphicsWindow.DrawRectangle(50 * u + 750, 450, 50, 50);
+            GraphicsWindow.FillRectangle(50 * u + 450, 450, 50, 50);
+            GraphicsWindow.DrawRectangle(50 * u + 450, 450, 50, 50);
+            u += 1;
         }
         // These are single gray cells at (700,450) and (950,450) in the same row.
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)700d, (Microsoft.SmallBasic.Library.Primitive)450d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)700d, (Microsoft.SmallBasic.Library.Primitive)450d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)950d, (Microsoft.SmallBasic.Library.Primitive)450d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)950d, (Microsoft.SmallBasic.Library.Primitive)450d, (Microsoft.SmallBasic.Library.Primitive)50d, (Microsoft.SmallBasic.Library.Primitive)50d);
+        GraphicsWindow.FillRectangle(700, 450, 50, 50);
+        GraphicsWindow.DrawRectangle(700, 450, 50, 50);
+        GraphicsWindow.FillRectangle(950, 450, 50, 50);
+        GraphicsWindow.DrawRectangle(950, 450, 50, 50);
         // The legend sits above the table. Each silver header bar is 420 wide, which equals three
         // 140-wide legend columns. Metals span 0..420 and nonmetals span 500..920, both at y =
         // 1..21. Each column holds rows 20 high at y=21 and y=41.
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#C0C0C0";
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)0d, (Microsoft.SmallBasic.Library.Primitive)1d, (Microsoft.SmallBasic.Library.Primitive)420d, (Microsoft.SmallBasic.Library.Primitive)20d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)0d, (Microsoft.SmallBasic.Library.Primitive)1d, (Microsoft.SmallBasic.Library.Primitive)420d, (Microsoft.SmallBasic.Library.Primitive)20d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)500d, (Microsoft.SmallBasic.Library.Primitive)1d, (Microsoft.SmallBasic.Library.Primitive)420d, (Microsoft.SmallBasic.Library.Primitive)20d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)500d, (Microsoft.SmallBasic.Library.Primitive)1d, (Microsoft.SmallBasic.Library.Primitive)420d, (Microsoft.SmallBasic.Library.Primitive)20d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#CD5C5C";
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)0d, (Microsoft.SmallBasic.Library.Primitive)21d, (Microsoft.SmallBasic.Library.Primitive)140d, (Microsoft.SmallBasic.Library.Primitive)20d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)0d, (Microsoft.SmallBasic.Library.Primitive)21d, (Microsoft.SmallBasic.Library.Primitive)140d, (Microsoft.SmallBasic.Library.Primitive)20d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#BDB76B";
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)0d, (Microsoft.SmallBasic.Library.Primitive)41d, (Microsoft.SmallBasic.Library.Primitive)140d, (Microsoft.SmallBasic.Library.Primitive)20d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)0d, (Microsoft.SmallBasic.Library.Primitive)41d, (Microsoft.SmallBasic.Library.Primitive)140d, (Microsoft.SmallBasic.Library.Primitive)20d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#008000";
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)140d, (Microsoft.SmallBasic.Library.Primitive)21d, (Microsoft.SmallBasic.Library.Primitive)140d, (Microsoft.SmallBasic.Library.Primitive)20d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)140d, (Microsoft.SmallBasic.Library.Primitive)21d, (Microsoft.SmallBasic.Library.Primitive)140d, (Microsoft.SmallBasic.Library.Primitive)20d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#87CEEB";
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)140d, (Microsoft.SmallBasic.Library.Primitive)41d, (Microsoft.SmallBasic.Library.Primitive)140d, (Microsoft.SmallBasic.Library.Primitive)20d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)140d, (Microsoft.SmallBasic.Library.Primitive)41d, (Microsoft.SmallBasic.Library.Primitive)140d, (Microsoft.SmallBasic.Library.Primitive)20d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#B22222";
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)280d, (Microsoft.SmallBasic.Library.Primitive)21d, (Microsoft.SmallBasic.Library.Primitive)140d, (Microsoft.SmallBasic.Library.Primitive)20d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)280d, (Microsoft.SmallBasic.Library.Primitive)21d, (Microsoft.SmallBasic.Library.Primitive)140d, (Microsoft.SmallBasic.Library.Primitive)20d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#D2691E";
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)280d, (Microsoft.SmallBasic.Library.Primitive)41d, (Microsoft.SmallBasic.Library.Primitive)140d, (Microsoft.SmallBasic.Library.Primitive)20d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)280d, (Microsoft.SmallBasic.Library.Primitive)41d, (Microsoft.SmallBasic.Library.Primitive)140d, (Microsoft.SmallBasic.Library.Primitive)20d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#FFDAB9";
+        GraphicsWindow.BrushColor = "#C0C0C0";
+        GraphicsWindow.FillRectangle(0, 1, 420, 20);
+        GraphicsWindow.DrawRectangle(0, 1, 420, 20);
+        GraphicsWindow.FillRectangle(500, 1, 420, 20);
+        GraphicsWindow.DrawRectangle(500, 1, 420, 20);
+        GraphicsWindow.BrushColor = "#CD5C5C";
+        GraphicsWindow.FillRectangle(0, 21, 140, 20);
+        GraphicsWindow.DrawRectangle(0, 21, 140, 20);
+        GraphicsWindow.BrushColor = "#BDB76B";
+        GraphicsWindow.FillRectangle(0, 41, 140, 20);
+        GraphicsWindow.DrawRectangle(0, 41, 140, 20);
+        GraphicsWindow.BrushColor = "#008000";
+        GraphicsWindow.FillRectangle(140, 21, 140, 20);
+        GraphicsWindow.DrawRectangle(140, 21, 140, 20);
+        GraphicsWindow.BrushColor = "#87CEEB";
+        GraphicsWindow.FillRectangle(140, 41, 140, 20);
+        GraphicsWindow.DrawRectangle(140, 41, 140, 20);
+        GraphicsWindow.BrushColor = "#B22222";
+        GraphicsWindow.FillRectangle(280, 21, 140, 20);
+        GraphicsWindow.DrawRectangle(280, 21, 140, 20);
+        GraphicsWindow.BrushColor = "#D2691E";
+        GraphicsWindow.FillRectangle(280, 41, 140, 20);
+        GraphicsWindow.DrawRectangle(280, 41, 140, 20);
+        GraphicsWindow.BrushColor = "#FFDAB9";
         // The metalloid box fills the 80-px gap between the two headers (420..500). It is 60 high,
         // so it spans the header and both rows.
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)420d, (Microsoft.SmallBasic.Library.Primitive)1d, (Microsoft.SmallBasic.Library.Primitive)80d, (Microsoft.SmallBasic.Library.Primitive)60d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)420d, (Microsoft.SmallBasic.Library.Primitive)1d, (Microsoft.SmallBasic.Library.Primitive)80d, (Microsoft.SmallBasic.Library.Primitive)60d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#008080";
+        GraphicsWindow.FillRectangle(420, 1, 80, 60);
+        GraphicsWindow.DrawRectangle(420, 1, 80, 60);
+        GraphicsWindow.BrushColor = "#008080";
         // The nonmetal side fills only the y=21 row, with one 140-wide cell per column at 500, 640
         // and 780.
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)500d, (Microsoft.SmallBasic.Library.Primitive)21d, (Microsoft.SmallBasic.Library.Primitive)140d, (Microsoft.SmallBasic.Library.Primitive)20d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)500d, (Microsoft.SmallBasic.Library.Primitive)21d, (Microsoft.SmallBasic.Library.Primitive)140d, (Microsoft.SmallBasic.Library.Primitive)20d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#DAA520";
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)640d, (Microsoft.SmallBasic.Library.Primitive)21d, (Microsoft.SmallBasic.Library.Primitive)140d, (Microsoft.SmallBasic.Library.Primitive)20d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)640d, (Microsoft.SmallBasic.Library.Primitive)21d, (Microsoft.SmallBasic.Library.Primitive)140d, (Microsoft.SmallBasic.Library.Primitive)20d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#90EE90";
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)780d, (Microsoft.SmallBasic.Library.Primitive)21d, (Microsoft.SmallBasic.Library.Primitive)140d, (Microsoft.SmallBasic.Library.Primitive)20d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)780d, (Microsoft.SmallBasic.Library.Primitive)21d, (Microsoft.SmallBasic.Library.Primitive)140d, (Microsoft.SmallBasic.Library.Primitive)20d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#696969";
+        GraphicsWindow.FillRectangle(500, 21, 140, 20);
+        GraphicsWindow.DrawRectangle(500, 21, 140, 20);
+        GraphicsWindow.BrushColor = "#DAA520";
+        GraphicsWindow.FillRectangle(640, 21, 140, 20);
+        GraphicsWindow.DrawRectangle(640, 21, 140, 20);
+        GraphicsWindow.BrushColor = "#90EE90";
+        GraphicsWindow.FillRectangle(780, 21, 140, 20);
+        GraphicsWindow.DrawRectangle(780, 21, 140, 20);
+        GraphicsWindow.BrushColor = "#696969";
         // This 80×60 box for unknown properties sits right after the nonmetal header (920..1000),
         // sized like the metalloid box.
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)920d, (Microsoft.SmallBasic.Library.Primitive)1d, (Microsoft.SmallBasic.Library.Primitive)80d, (Microsoft.SmallBasic.Library.Primitive)60d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle((Microsoft.SmallBasic.Library.Primitive)920d, (Microsoft.SmallBasic.Library.Primitive)1d, (Microsoft.SmallBasic.Library.Primitive)80d, (Microsoft.SmallBasic.Library.Primitive)60d);
+        GraphicsWindow.FillRectangle(920, 1, 80, 60);
+        GraphicsWindow.DrawRectangle(920, 1, 80, 60);
         // DrawText paints text with BrushColor, so the brush must switch to black here. Otherwise
         // every label would take #696969 from the last box. The font drops to 12 so each line of
         // text fits a 20-px legend row.
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#000000";
-        Microsoft.SmallBasic.Library.GraphicsWindow.FontSize = (Microsoft.SmallBasic.Library.Primitive)12d;
+        GraphicsWindow.BrushColor = "#000000";
+        GraphicsWindow.FontSize = 12;
         // Header labels sit at y=4, inside the 1..21 bar.
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)200d, (Microsoft.SmallBasic.Library.Primitive)4d, (Microsoft.SmallBasic.Library.Primitive)"Metal");
+        GraphicsWindow.DrawText(200, 4, "Metal");
         // Row labels sit 5 px right of their column's left edge and 3 px below the row's top, for
         // example x=145 for column 140 and y=24 for row 21.
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)5d, (Microsoft.SmallBasic.Library.Primitive)24d, (Microsoft.SmallBasic.Library.Primitive)"Alkali metal");
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)5d, (Microsoft.SmallBasic.Library.Primitive)44d, (Microsoft.SmallBasic.Library.Primitive)"Alkaline earth metal");
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)145d, (Microsoft.SmallBasic.Library.Primitive)24d, (Microsoft.SmallBasic.Library.Primitive)"Lan\u00ADthanide");
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)145d, (Microsoft.SmallBasic.Library.Primitive)44d, (Microsoft.SmallBasic.Library.Primitive)"Actinide");
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)285d, (Microsoft.SmallBasic.Library.Primitive)24d, (Microsoft.SmallBasic.Library.Primitive)"Transition metal");
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)285d, (Microsoft.SmallBasic.Library.Primitive)44d, (Microsoft.SmallBasic.Library.Primitive)"Post-\u200Btransition metal");
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)430d, (Microsoft.SmallBasic.Library.Primitive)25d, (Microsoft.SmallBasic.Library.Primitive)"Metalloid");
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)670d, (Microsoft.SmallBasic.Library.Primitive)4d, (Microsoft.SmallBasic.Library.Primitive)"Nonmetal");
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)505d, (Microsoft.SmallBasic.Library.Primitive)24d, (Microsoft.SmallBasic.Library.Primitive)"Polyatomic nonmetal");
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)645d, (Microsoft.SmallBasic.Library.Primitive)24d, (Microsoft.SmallBasic.Library.Primitive)"Diatomic nonmetal");
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)785d, (Microsoft.SmallBasic.Library.Primitive)24d, (Microsoft.SmallBasic.Library.Primitive)"Noble gas");
+        GraphicsWindow.DrawText(5, 24, "Alkali metal");
+        GraphicsWindow.DrawText(5, 44, "Alkaline earth metal");
+        GraphicsWindow.DrawText(145, 24, "Lan\u00ADthanide");
+        GraphicsWindow.DrawText(145, 44, "Actinide");
+        GraphicsWindow.DrawText(285, 24, "Transition metal");
+        GraphicsWindow.DrawText(285, 44, "Post-\u200Btransition metal");
+        GraphicsWindow.DrawText(430, 25, "Metalloid");
+        GraphicsWindow.DrawText(670, 4, "Nonmetal");
+        GraphicsWindow.DrawText(505, 24, "Polyatomic nonmetal");
+        GraphicsWindow.DrawText(645, 24, "Diatomic nonmetal");
+        GraphicsWindow.DrawText(785, 24, "Noble gas");
         // The 80-px box holds one word per line, so this label is split across three DrawText
         // calls at y = 10, 22 and 35, each nudged sideways on its own.
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)930d, (Microsoft.SmallBasic.Library.Primitive)10d, (Microsoft.SmallBasic.Library.Primitive)"Unknown");
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)932d, (Microsoft.SmallBasic.Library.Primitive)22d, (Microsoft.SmallBasic.Library.Primitive)"chemical");
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)927d, (Microsoft.SmallBasic.Library.Primitive)35d, (Microsoft.SmallBasic.Library.Primitive)"properties");
+        GraphicsWindow.DrawText(930, 10, "Unknown");
+        GraphicsWindow.DrawText(932, 22, "chemical");
+        GraphicsWindow.DrawText(927, 35, "properties");
         // sceancons is called after all drawing, so anything it draws lands on top of the cells
         // and the legend.
         sceancons();
