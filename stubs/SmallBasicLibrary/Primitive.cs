@@ -29,13 +29,8 @@ namespace Microsoft.SmallBasic.Library
 
         public static implicit operator Primitive(bool value) => new Primitive(value ? "True" : "False");
 
-        public static implicit operator bool(Primitive value) => ConvertToBoolean(value);
-
-        public static bool ConvertToBoolean(Primitive value) =>
+        public static implicit operator bool(Primitive value) =>
             string.Equals(value.Text, "True", StringComparison.OrdinalIgnoreCase);
-
-        public static Primitive op_And(Primitive left, Primitive right) =>
-            ConvertToBoolean(left) && ConvertToBoolean(right);
 
         public static Primitive operator +(Primitive left, Primitive right) =>
             left.TryNumber(out var a) && right.TryNumber(out var b) ? (Primitive)(a + b) : left.Text + right.Text;
