@@ -13,7 +13,7 @@ internal sealed partial class _SmallBasicProgram {
         scean = "GroupScean";
         // Clear must come before menu(); reversed, whatever menu() draws would be wiped straight
         // away.
-        Microsoft.SmallBasic.Library.GraphicsWindow.Clear();
+        GraphicsWindow.Clear();
         menu();
         GraphicsWindow.FontSize = 20;
         // A lone square in its own grey at (100, 150), one row above the group 1 column. None of

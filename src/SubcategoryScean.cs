@@ -12,7 +12,7 @@ internal sealed partial class _SmallBasicProgram {
         scean = "SubcategoryScean";
         // Clear comes before menu, so the menu is drawn on an empty window. Cells drawn after it
         // cover it wherever they overlap.
-        Microsoft.SmallBasic.Library.GraphicsWindow.Clear();
+        GraphicsWindow.Clear();
         menu();
         GraphicsWindow.FontSize = 20;
         GraphicsWindow.BrushColor = "#DAA520";
